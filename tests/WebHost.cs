@@ -1,0 +1,89 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+
+namespace PortalCorredores.Tests
+{
+	/// <summary>The web application as a user reaches it: the host stand-in on web/, started once for the test run.</summary>
+	static class WebHost
+	{
+		static Process process;
+		static int port;
+		public static string WebRoot = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "web"));
+
+		public static string Url( string path )
+		{
+			lock ( WebRoot )
+			{
+				if ( process == null )
+					Start();
+			}
+			return "http://127.0.0.1:" + port + "/" + path;
+		}
+
+		static void Start( )
+		{
+			TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+			l.Start();
+			port = ((IPEndPoint)l.LocalEndpoint).Port;
+			l.Stop();
+			process = Process.Start(new ProcessStartInfo("mono", Path.Combine(WebRoot, "bin", "host.exe") + " " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+			process.StandardOutput.ReadLine();
+			AppDomain.CurrentDomain.ProcessExit += (s, e) => process.Kill();
+		}
+	}
+
+	/// <summary>A browser's side of a conversation with the web application: it keeps the session cookie.</summary>
+	class WebClientSession
+	{
+		CookieContainer cookies = new CookieContainer();
+		public int Status;
+		public string Body;
+		public WebHeaderCollection Headers;
+
+		public WebClientSession Get( string path )
+		{
+			return Send("GET", path, null, null);
+		}
+
+		public WebClientSession Post( string path, string contentType, string body )
+		{
+			return Send("POST", path, contentType, body);
+		}
+
+		WebClientSession Send( string method, string path, string contentType, string body )
+		{
+			HttpWebRequest r = (HttpWebRequest)WebRequest.Create(WebHost.Url(path));
+			r.Method = method;
+			r.CookieContainer = cookies;
+			r.AllowAutoRedirect = true;
+			if ( body != null )
+			{
+				r.ContentType = contentType;
+				byte[] bytes = Encoding.UTF8.GetBytes(body);
+				using ( Stream s = r.GetRequestStream() )
+					s.Write(bytes, 0, bytes.Length);
+			}
+			HttpWebResponse response;
+			try
+			{
+				response = (HttpWebResponse)r.GetResponse();
+			}
+			catch ( WebException e ) when ( e.Response != null )
+			{
+				response = (HttpWebResponse)e.Response;
+			}
+			using ( response )
+			using ( StreamReader reader = new StreamReader(response.GetResponseStream()) )
+			{
+				Status = (int)response.StatusCode;
+				Headers = response.Headers;
+				Body = reader.ReadToEnd();
+			}
+			return this;
+		}
+	}
+}
