@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")"
 db/setup.sh
-dotnet build tests/tests.csproj -nologo -v q
+for project in stubs/host/host.csproj stubs/reportws/reportws.csproj tests/tests.csproj; do dotnet build $project -nologo -v q | grep -E "error|rror\(s\)"; done
 packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
 set +e
 mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/tests.dll -noshadow | tee /tmp/portal-tests.log
