@@ -3,7 +3,9 @@
 set -e
 cd "$(dirname "$0")"
 db/setup.sh
-for project in stubs/host/host.csproj stubs/reportws/reportws.csproj tests/tests.csproj; do dotnet build $project -nologo -v q | grep -E "error|rror\(s\)"; done
+for project in stubs/host/host.csproj stubs/reportws/reportws.csproj tests/tests.csproj; do
+	dotnet build $project -nologo -v q > /tmp/portal-build.log || { cat /tmp/portal-build.log; exit 1; }
+done
 packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
 set +e
 mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/tests.dll -noshadow | tee /tmp/portal-tests.log
