@@ -1,15 +1,10 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
-using GeneXus.Images;
 using GeneXus.Procedure;
-using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Web.Security;
 using System;
 using System.Drawing.Printing;
 using System.Threading;
