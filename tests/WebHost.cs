@@ -32,7 +32,10 @@ namespace PortalCorredores.Tests
 			l.Stop();
 			process = Process.Start(new ProcessStartInfo("mono", Path.Combine(WebRoot, "bin", "host.exe") + " " + port) { UseShellExecute = false, RedirectStandardOutput = true });
 			process.StandardOutput.ReadLine();
-			AppDomain.CurrentDomain.ProcessExit += (s, e) => process.Kill();
+			// xunit runs the tests in an application domain of their own: it is unloaded, not exited
+			EventHandler stop = (s, e) => { if ( ! process.HasExited ) process.Kill(); };
+			AppDomain.CurrentDomain.ProcessExit += stop;
+			AppDomain.CurrentDomain.DomainUnload += stop;
 		}
 	}
 

@@ -18,7 +18,8 @@ namespace Host
             listener.Prefixes.Add(prefix);
             listener.Start();
             // free the port when ASP.NET unloads this domain, so the next domain can listen on it
-            AppDomain.CurrentDomain.DomainUnload += delegate { listener.Close(); };
+            bool unloading = false;
+            AppDomain.CurrentDomain.DomainUnload += delegate { unloading = true; listener.Close(); };
             if (announce)
             {
                 Console.WriteLine("listening on " + prefix);
@@ -26,7 +27,17 @@ namespace Host
             }
             while (true)
             {
-                HttpListenerContext ctx = listener.GetContext();
+                HttpListenerContext ctx;
+                try
+                {
+                    ctx = listener.GetContext();
+                }
+                catch (HttpListenerException) when (unloading)
+                {
+                    // wait for the unload to abort this thread: Run then fails with AppDomainUnloadedException
+                    Thread.Sleep(Timeout.Infinite);
+                    throw;
+                }
                 ThreadPool.QueueUserWorkItem(delegate
                 {
                     try
