@@ -1,6 +1,18 @@
 #!/bin/bash
-# Starts everything the application needs on this machine.
+# Starts everything the application needs on this machine: PostgreSQL, then the web application
+# (built, on the host stand-in, in the background) on 127.0.0.1, port 8080 or the first argument.
 set -e
 cd "$(dirname "$0")"
+port=${1:-8080}
 db/setup.sh
 echo "PostgreSQL: database portalcorredores on 127.0.0.1:5432"
+for project in src/PortalCorredores.csproj stubs/host/host.csproj; do
+	dotnet build $project -nologo -v q > /tmp/portal-build.log || { cat /tmp/portal-build.log; exit 1; }
+done
+nohup mono web/bin/host.exe $port > /tmp/portal-host.log 2>&1 &
+pid=$!
+until grep -q listening /tmp/portal-host.log; do
+	kill -0 $pid 2> /dev/null || { cat /tmp/portal-host.log; exit 1; }
+	sleep 1
+done
+echo "Web application: http://127.0.0.1:$port/ (host PID $pid, log /tmp/portal-host.log; stop it with: kill $pid)"
