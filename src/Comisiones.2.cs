@@ -1,14 +1,9 @@
 using System;
-using GeneXus.DataAccess;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System.Web.UI;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlTypes;
@@ -16,10 +11,8 @@ using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.WebControls;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebComponents;
 namespace GeneXus.Programs {
    public partial class comisiones : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
@@ -226,6 +219,636 @@ namespace GeneXus.Programs {
          }
          // Left true on exit, including when the query was skipped.
          bGXsfl_213_Refreshing = true ;
+      }
+
+      /// <summary>
+      /// Draws the page: the title, the broker panel, the action buttons, the three dynamic filter
+      /// rows (the second and third hidden while not in use), the report period, then, once the rows
+      /// are loaded, the grid, its pagination bar and the auxiliary controls.
+      /// </summary>
+      protected void WB2D0( )
+      {
+         if ( ! wbLoad )
+         {
+            RenderHtmlHeaders( ) ;
+            RenderHtmlOpenForm( ) ;
+            GxWebStd.gx_msg_list( context);
+            GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, "Table TableMainWithShadow");
+            GxWebStd.gx_div_start( context, divTablemain_Internalname, 1, "TableMain");
+            /* Text block */
+            GxWebStd.gx_label_ctrl( context, lblTextblocktitle_Internalname, "Comisiones", "TextBlockTitleWWP", 1, 0);
+            /* User Defined Control */
+            ucDvpanel_tableinfocorredor.SetProperty("Width", Dvpanel_tableinfocorredor_Width);
+            ucDvpanel_tableinfocorredor.SetProperty("Cls", Dvpanel_tableinfocorredor_Cls);
+            ucDvpanel_tableinfocorredor.SetProperty("Title", Dvpanel_tableinfocorredor_Title);
+            ucDvpanel_tableinfocorredor.Render(context, "dvelop.gxbootstrap.panel_al", Dvpanel_tableinfocorredor_Internalname, "DVPANEL_TABLEINFOCORREDORContainer");
+            GxWebStd.gx_div_start( context, divTableinfocorredor_Internalname, 1, "FormContainer");
+         GxWebStd.gx_div_start( context, "", 1, "FieldRow");
+         GxWebStd.gx_label_element( context, edtavSdtinfocorredores_corredorid_Internalname, "Id");
+         GxWebStd.gx_single_line_edit( context, edtavSdtinfocorredores_corredorid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV130SDTInfoCorredores.gxTpr_Corredorid), 10, 0, ",", "")), edtavSdtinfocorredores_corredorid_Enabled, 1, 10, "Attribute");
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_div_start( context, "", 1, "FieldRow");
+         GxWebStd.gx_label_element( context, edtavSdtinfocorredores_corredorcodidentificador_Internalname, "Código identificador");
+         GxWebStd.gx_single_line_edit( context, edtavSdtinfocorredores_corredorcodidentificador_Internalname, AV130SDTInfoCorredores.gxTpr_Corredorcodidentificador, edtavSdtinfocorredores_corredorcodidentificador_Enabled, 1, 20, "Attribute");
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_div_start( context, "", 1, "FieldRow");
+         GxWebStd.gx_label_element( context, edtavSdtinfocorredores_corredorcodigo_Internalname, "Código");
+         GxWebStd.gx_single_line_edit( context, edtavSdtinfocorredores_corredorcodigo_Internalname, AV130SDTInfoCorredores.gxTpr_Corredorcodigo, edtavSdtinfocorredores_corredorcodigo_Enabled, 1, 20, "Attribute");
+         GxWebStd.gx_div_end( context);
+         GxWebStd.gx_div_start( context, "", 1, "FieldRow");
+         GxWebStd.gx_label_element( context, edtavSdtinfocorredores_corredornombrecompleto_Internalname, "Nombre");
+         GxWebStd.gx_single_line_edit( context, edtavSdtinfocorredores_corredornombrecompleto_Internalname, AV130SDTInfoCorredores.gxTpr_Corredornombrecompleto, edtavSdtinfocorredores_corredornombrecompleto_Enabled, 1, 60, "Attribute");
+         GxWebStd.gx_div_end( context);
+            GxWebStd.gx_div_start( context, divTablesplittedsdtinfocorredores_corredorvigenciadesde_Internalname, 1, "FieldRow");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksdtinfocorredores_corredorvigenciadesde_Internalname, "Vigencia desde", "Label", 1, 0);
+            GxWebStd.gx_table_start( context, tblTablemergedsdtinfocorredores_corredorvigenciadesde_Internalname, 1, "TableMerged");
+            GxWebStd.gx_cell_start( context, "", "");
+            GxWebStd.gx_single_line_edit( context, edtavSdtinfocorredores_corredorvigenciadesde_Internalname, context.localUtil.Format(AV130SDTInfoCorredores.gxTpr_Corredorvigenciadesde, "99/99/99"), edtavSdtinfocorredores_corredorvigenciadesde_Enabled, 1, 8, "Attribute");
+            GxWebStd.gx_cell_end( context);
+            GxWebStd.gx_cell_start( context, "", "");
+            GxWebStd.gx_div_start( context, divUnnamedtablesdtinfocorredores_corredorvigenciahasta_Internalname, 1, "");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksdtinfocorredores_corredorvigenciahasta_Internalname, "hasta", "Label", 1, 0);
+            GxWebStd.gx_single_line_edit( context, edtavSdtinfocorredores_corredorvigenciahasta_Internalname, context.localUtil.Format(AV130SDTInfoCorredores.gxTpr_Corredorvigenciahasta, "99/99/99"), edtavSdtinfocorredores_corredorvigenciahasta_Enabled, 1, 8, "Attribute");
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_cell_end( context);
+            GxWebStd.gx_table_end( context);
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_div_start( context, divUnnamedsection2_Internalname, 1, "FieldRow");
+            GxWebStd.gx_label_element( context, chkavSdtinfocorredores_corredoractivo_Internalname, "Activo");
+            GxWebStd.gx_checkbox_ctrl( context, chkavSdtinfocorredores_corredoractivo, chkavSdtinfocorredores_corredoractivo_Internalname, AV130SDTInfoCorredores.gxTpr_Corredoractivo, chkavSdtinfocorredores_corredoractivo.Caption);
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_div_start( context, divTableheader_Internalname, 1, "TableHeader");
+            GxWebStd.gx_div_start( context, divTableactions_Internalname, 1, "TableActions");
+            GxWebStd.gx_button_ctrl( context, bttBtnexport_Internalname, "Exportar", "'DOEXPORT'", 1, "Button");
+            GxWebStd.gx_button_ctrl( context, bttBtneditcolumns_Internalname, "Seleccionar columnas", "'DOEDITCOLUMNS'", 1, "Button");
+            /* User Defined Control */
+            ucDdo_managefilters.SetProperty("IconType", Ddo_managefilters_Icontype);
+            ucDdo_managefilters.SetProperty("Icon", Ddo_managefilters_Icon);
+            ucDdo_managefilters.SetProperty("Caption", Ddo_managefilters_Caption);
+            ucDdo_managefilters.SetProperty("Tooltip", Ddo_managefilters_Tooltip);
+            ucDdo_managefilters.SetProperty("Cls", Ddo_managefilters_Cls);
+            ucDdo_managefilters.SetProperty("DropDownOptionsData", AV56ManageFiltersData);
+            ucDdo_managefilters.Render(context, "dvelop.gxbootstrap.ddoregular", Ddo_managefilters_Internalname, "DDO_MANAGEFILTERSContainer");
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_table_start( context, tblTablerightheader_Internalname, 1, "TableRightHeader");
+            GxWebStd.gx_cell_start( context, "", "");
+            GxWebStd.gx_table_start( context, tblTablefilters_Internalname, 1, "TableFilters");
+            GxWebStd.gx_cell_start( context, "", "");
+            GxWebStd.gx_div_start( context, tblTabledynamicfilters_Internalname, 1, "TableDynamicFilters");
+         GxWebStd.gx_table_start( context, tblUnnamedtabledynamicfilters_1_Internalname, 1, "TableDynamicFiltersFlex");
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_label_ctrl( context, lblDynamicfiltersprefix1_Internalname, "Filtrar por", "DataFilterDescriptionPrefix", 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersselector1, cmbavDynamicfiltersselector1_Internalname, cmbavDynamicfiltersselector1.CurrentValue, "VDYNAMICFILTERSSELECTOR1.CLICK", "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_label_ctrl( context, lblDynamicfiltersmiddle1_Internalname, "", "DataFilterDescription", 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_table_start( context, tblTablemergeddynamicfilters1_Internalname, 1, "");
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator1, cmbavDynamicfiltersoperator1_Internalname, cmbavDynamicfiltersoperator1.CurrentValue, "VDYNAMICFILTERSOPERATOR1.CLICK", "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_cplanpagodocumentadofolio1_cell_Internalname, "");
+         GxWebStd.gx_single_line_edit( context, edtavCplanpagodocumentadofolio1_Internalname, AV197cPlanPagoDocumentadoFolio1, 1, edtavCplanpagodocumentadofolio1_Visible, 20, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_cuentacorrientefecha1_cell_Internalname, "");
+         GxWebStd.gx_table_start( context, tblTablemergeddynamicfilterscuentacorrientefecha1_Internalname, tblTablemergeddynamicfilterscuentacorrientefecha1_Visible, "");
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_cell1_Internalname, cellCuentacorrientefecha_cell1_Class);
+         GxWebStd.gx_single_line_edit( context, edtavCuentacorrientefecha1_Internalname, context.localUtil.Format(AV91CuentaCorrienteFecha1, "99/99/99"), 1, 1, 8, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_rangemiddletext_1_cell1_Internalname, "");
+         GxWebStd.gx_label_ctrl( context, lblCuentacorrientefecha_rangemiddletext_11_Internalname, "-", lblCuentacorrientefecha_rangemiddletext_11_Class, 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_to_cell1_Internalname, cellCuentacorrientefecha_to_cell1_Class);
+         GxWebStd.gx_single_line_edit( context, edtavCuentacorrientefecha_to1_Internalname, context.localUtil.Format(AV92CuentaCorrienteFecha_To1, "99/99/99"), 1, 1, 8, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_monedaorigen1_cell_Internalname, "");
+         GxWebStd.gx_single_line_edit( context, edtavMonedaorigen1_Internalname, AV90MonedaOrigen1, 1, edtavMonedaorigen1_Visible, 20, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellDynamicfilters_addfilter1_cell_Internalname, "");
+         GxWebStd.gx_button_ctrl( context, imgAdddynamicfilters1_Internalname, "+", "'ADDDYNAMICFILTERS1'", imgAdddynamicfilters1_Visible, "ImageAddFilter");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellDynamicfilters_removefilter1_cell_Internalname, "");
+         GxWebStd.gx_button_ctrl( context, imgRemovedynamicfilters1_Internalname, "-", "'REMOVEDYNAMICFILTERS1'", imgRemovedynamicfilters1_Visible, "ImageRemoveFilter");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+         GxWebStd.gx_table_start( context, tblUnnamedtabledynamicfilters_2_Internalname, (AV20DynamicFiltersEnabled2 ? 1 : 0), "TableDynamicFiltersFlex");
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_label_ctrl( context, lblDynamicfiltersprefix2_Internalname, "y", "DataFilterDescriptionPrefix", 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersselector2, cmbavDynamicfiltersselector2_Internalname, cmbavDynamicfiltersselector2.CurrentValue, "VDYNAMICFILTERSSELECTOR2.CLICK", "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_label_ctrl( context, lblDynamicfiltersmiddle2_Internalname, "", "DataFilterDescription", 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_table_start( context, tblTablemergeddynamicfilters2_Internalname, 1, "");
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator2, cmbavDynamicfiltersoperator2_Internalname, cmbavDynamicfiltersoperator2.CurrentValue, "VDYNAMICFILTERSOPERATOR2.CLICK", "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_cplanpagodocumentadofolio2_cell_Internalname, "");
+         GxWebStd.gx_single_line_edit( context, edtavCplanpagodocumentadofolio2_Internalname, AV198cPlanPagoDocumentadoFolio2, 1, edtavCplanpagodocumentadofolio2_Visible, 20, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_cuentacorrientefecha2_cell_Internalname, "");
+         GxWebStd.gx_table_start( context, tblTablemergeddynamicfilterscuentacorrientefecha2_Internalname, tblTablemergeddynamicfilterscuentacorrientefecha2_Visible, "");
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_cell2_Internalname, cellCuentacorrientefecha_cell2_Class);
+         GxWebStd.gx_single_line_edit( context, edtavCuentacorrientefecha2_Internalname, context.localUtil.Format(AV95CuentaCorrienteFecha2, "99/99/99"), 1, 1, 8, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_rangemiddletext_1_cell2_Internalname, "");
+         GxWebStd.gx_label_ctrl( context, lblCuentacorrientefecha_rangemiddletext_12_Internalname, "-", lblCuentacorrientefecha_rangemiddletext_12_Class, 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_to_cell2_Internalname, cellCuentacorrientefecha_to_cell2_Class);
+         GxWebStd.gx_single_line_edit( context, edtavCuentacorrientefecha_to2_Internalname, context.localUtil.Format(AV96CuentaCorrienteFecha_To2, "99/99/99"), 1, 1, 8, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_monedaorigen2_cell_Internalname, "");
+         GxWebStd.gx_single_line_edit( context, edtavMonedaorigen2_Internalname, AV94MonedaOrigen2, 1, edtavMonedaorigen2_Visible, 20, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellDynamicfilters_addfilter2_cell_Internalname, "");
+         GxWebStd.gx_button_ctrl( context, imgAdddynamicfilters2_Internalname, "+", "'ADDDYNAMICFILTERS2'", imgAdddynamicfilters2_Visible, "ImageAddFilter");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellDynamicfilters_removefilter2_cell_Internalname, "");
+         GxWebStd.gx_button_ctrl( context, imgRemovedynamicfilters2_Internalname, "-", "'REMOVEDYNAMICFILTERS2'", imgRemovedynamicfilters2_Visible, "ImageRemoveFilter");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+         GxWebStd.gx_table_start( context, tblUnnamedtabledynamicfilters_3_Internalname, (AV24DynamicFiltersEnabled3 ? 1 : 0), "TableDynamicFiltersFlex");
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_label_ctrl( context, lblDynamicfiltersprefix3_Internalname, "y", "DataFilterDescriptionPrefix", 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersselector3, cmbavDynamicfiltersselector3_Internalname, cmbavDynamicfiltersselector3.CurrentValue, "VDYNAMICFILTERSSELECTOR3.CLICK", "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_label_ctrl( context, lblDynamicfiltersmiddle3_Internalname, "", "DataFilterDescription", 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_table_start( context, tblTablemergeddynamicfilters3_Internalname, 1, "");
+         GxWebStd.gx_cell_start( context, "", "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator3, cmbavDynamicfiltersoperator3_Internalname, cmbavDynamicfiltersoperator3.CurrentValue, "VDYNAMICFILTERSOPERATOR3.CLICK", "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_cplanpagodocumentadofolio3_cell_Internalname, "");
+         GxWebStd.gx_single_line_edit( context, edtavCplanpagodocumentadofolio3_Internalname, AV199cPlanPagoDocumentadoFolio3, 1, edtavCplanpagodocumentadofolio3_Visible, 20, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_cuentacorrientefecha3_cell_Internalname, "");
+         GxWebStd.gx_table_start( context, tblTablemergeddynamicfilterscuentacorrientefecha3_Internalname, tblTablemergeddynamicfilterscuentacorrientefecha3_Visible, "");
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_cell3_Internalname, cellCuentacorrientefecha_cell3_Class);
+         GxWebStd.gx_single_line_edit( context, edtavCuentacorrientefecha3_Internalname, context.localUtil.Format(AV99CuentaCorrienteFecha3, "99/99/99"), 1, 1, 8, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_rangemiddletext_1_cell3_Internalname, "");
+         GxWebStd.gx_label_ctrl( context, lblCuentacorrientefecha_rangemiddletext_13_Internalname, "-", lblCuentacorrientefecha_rangemiddletext_13_Class, 1, 0);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellCuentacorrientefecha_to_cell3_Internalname, cellCuentacorrientefecha_to_cell3_Class);
+         GxWebStd.gx_single_line_edit( context, edtavCuentacorrientefecha_to3_Internalname, context.localUtil.Format(AV100CuentaCorrienteFecha_To3, "99/99/99"), 1, 1, 8, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellFilter_monedaorigen3_cell_Internalname, "");
+         GxWebStd.gx_single_line_edit( context, edtavMonedaorigen3_Internalname, AV98MonedaOrigen3, 1, edtavMonedaorigen3_Visible, 20, "Attribute");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_cell_start( context, cellDynamicfilters_removefilter3_cell_Internalname, "");
+         GxWebStd.gx_button_ctrl( context, imgRemovedynamicfilters3_Internalname, "-", "'REMOVEDYNAMICFILTERS3'", 1, "ImageRemoveFilter");
+         GxWebStd.gx_cell_end( context);
+         GxWebStd.gx_table_end( context);
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_cell_end( context);
+            GxWebStd.gx_table_end( context);
+            GxWebStd.gx_cell_end( context);
+            GxWebStd.gx_table_end( context);
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_group_start( context, grpUnnamedgroup1_Internalname, "Informe de comisiones", "Group");
+            GxWebStd.gx_div_start( context, divFiltrobusqueda_Internalname, 1, "FieldRow");
+            GxWebStd.gx_label_element( context, cmbavPeriodomes_Internalname, "Mes");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavPeriodomes, cmbavPeriodomes_Internalname, cmbavPeriodomes.CurrentValue, "", "Attribute");
+            GxWebStd.gx_label_element( context, cmbavPeriodoanyo_Internalname, "Año");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavPeriodoanyo, cmbavPeriodoanyo_Internalname, cmbavPeriodoanyo.CurrentValue, "", "Attribute");
+            GxWebStd.gx_button_ctrl( context, bttBtnimprimirinforme_Internalname, "Imprimir informe", "'DOIMPRIMIRINFORME'", 1, "Button");
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_group_end( context);
+            GxWebStd.gx_div_start( context, divGridtablewithpaginationbar_Internalname, 1, "GridTableWithPaginationBar");
+         }
+         if ( wbEnd == 213 )
+         {
+            wbEnd = 0;
+            nRC_GXsfl_213 = (int)(nGXsfl_213_idx-1);
+            /*  Grid Control  */
+            StartGridControl213( ) ;
+            context.WriteHtmlText( "<div id=\"GridContainerDiv\">"+GridContainer.ToHtml( )+"</div>") ;
+            /* User Defined Control */
+            ucGridpaginationbar.SetProperty("Class", Gridpaginationbar_Class);
+            ucGridpaginationbar.SetProperty("ShowFirst", Gridpaginationbar_Showfirst);
+            ucGridpaginationbar.SetProperty("ShowPrevious", Gridpaginationbar_Showprevious);
+            ucGridpaginationbar.SetProperty("ShowNext", Gridpaginationbar_Shownext);
+            ucGridpaginationbar.SetProperty("ShowLast", Gridpaginationbar_Showlast);
+            ucGridpaginationbar.SetProperty("PagesToShow", Gridpaginationbar_Pagestoshow);
+            ucGridpaginationbar.SetProperty("PagingButtonsPosition", Gridpaginationbar_Pagingbuttonsposition);
+            ucGridpaginationbar.SetProperty("PagingCaptionPosition", Gridpaginationbar_Pagingcaptionposition);
+            ucGridpaginationbar.SetProperty("EmptyGridClass", Gridpaginationbar_Emptygridclass);
+            ucGridpaginationbar.SetProperty("RowsPerPageSelector", Gridpaginationbar_Rowsperpageselector);
+            ucGridpaginationbar.SetProperty("RowsPerPageSelectedValue", Gridpaginationbar_Rowsperpageselectedvalue);
+            ucGridpaginationbar.SetProperty("RowsPerPageOptions", Gridpaginationbar_Rowsperpageoptions);
+            ucGridpaginationbar.SetProperty("Previous", Gridpaginationbar_Previous);
+            ucGridpaginationbar.SetProperty("Next", Gridpaginationbar_Next);
+            ucGridpaginationbar.SetProperty("Caption", Gridpaginationbar_Caption);
+            ucGridpaginationbar.SetProperty("EmptyGridCaption", Gridpaginationbar_Emptygridcaption);
+            ucGridpaginationbar.SetProperty("RowsPerPageCaption", Gridpaginationbar_Rowsperpagecaption);
+            ucGridpaginationbar.SetProperty("CurrentPage", AV80GridCurrentPage);
+            ucGridpaginationbar.SetProperty("PageCount", AV81GridPageCount);
+            ucGridpaginationbar.Render(context, "dvelop.dvpaginationbar", Gridpaginationbar_Internalname, "GRIDPAGINATIONBARContainer");
+            GxWebStd.gx_div_end( context);
+            /* Text block */
+            GxWebStd.gx_label_ctrl( context, lblTxtscript_Internalname, lblTxtscript_Caption, "TextBlock", 1, 1);
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_div_start( context, divHtml_bottomauxiliarcontrols_Internalname, 1, "Section");
+            GxWebStd.gx_label_ctrl( context, lblJsdynamicfilters_Internalname, lblJsdynamicfilters_Caption, "TextBlock", 1, 1);
+            /* User Defined Control */
+            ucDdo_grid.SetProperty("Caption", Ddo_grid_Caption);
+            ucDdo_grid.SetProperty("ColumnIds", Ddo_grid_Columnids);
+            ucDdo_grid.SetProperty("ColumnsSortValues", Ddo_grid_Columnssortvalues);
+            ucDdo_grid.SetProperty("IncludeSortASC", Ddo_grid_Includesortasc);
+            ucDdo_grid.SetProperty("SortedStatus", Ddo_grid_Sortedstatus);
+            ucDdo_grid.SetProperty("IncludeFilter", Ddo_grid_Includefilter);
+            ucDdo_grid.SetProperty("FilterType", Ddo_grid_Filtertype);
+            ucDdo_grid.SetProperty("FilterIsRange", Ddo_grid_Filterisrange);
+            ucDdo_grid.SetProperty("IncludeDataList", Ddo_grid_Includedatalist);
+            ucDdo_grid.SetProperty("DataListType", Ddo_grid_Datalisttype);
+            ucDdo_grid.SetProperty("AllowMultipleSelection", Ddo_grid_Allowmultipleselection);
+            ucDdo_grid.SetProperty("DataListFixedValues", Ddo_grid_Datalistfixedvalues);
+            ucDdo_grid.SetProperty("DataListProc", Ddo_grid_Datalistproc);
+            ucDdo_grid.SetProperty("SearchButtonText", Ddo_grid_Searchbuttontext);
+            ucDdo_grid.SetProperty("DropDownOptionsTitleSettingsIcons", AV76DDO_TitleSettingsIcons);
+            ucDdo_grid.Render(context, "dvelop.gxbootstrap.ddogridtitlesettingsm", Ddo_grid_Internalname, "DDO_GRIDContainer");
+            ucDdo_gridcolumnsselector.SetProperty("Caption", Ddo_gridcolumnsselector_Caption);
+            ucDdo_gridcolumnsselector.SetProperty("Tooltip", Ddo_gridcolumnsselector_Tooltip);
+            ucDdo_gridcolumnsselector.SetProperty("Cls", Ddo_gridcolumnsselector_Cls);
+            ucDdo_gridcolumnsselector.SetProperty("DropDownOptionsType", Ddo_gridcolumnsselector_Dropdownoptionstype);
+            ucDdo_gridcolumnsselector.SetProperty("DropDownOptionsTitleSettingsIcons", AV76DDO_TitleSettingsIcons);
+            ucDdo_gridcolumnsselector.SetProperty("DropDownOptionsData", AV44ColumnsSelector);
+            ucDdo_gridcolumnsselector.Render(context, "dvelop.gxbootstrap.ddogridcolumnsselector", Ddo_gridcolumnsselector_Internalname, "DDO_GRIDCOLUMNSSELECTORContainer");
+            GxWebStd.gx_div_start( context, divDdo_cuentacorrientefechaauxdates_Internalname, 0, "Invisible");
+            GxWebStd.gx_single_line_edit( context, edtavDdo_cuentacorrientefechaauxdate_Internalname, context.localUtil.Format(AV69DDO_CuentaCorrienteFechaAuxDate, "99/99/99"), 1, 1, 8, "Attribute");
+            GxWebStd.gx_single_line_edit( context, edtavDdo_cuentacorrientefechaauxdateto_Internalname, context.localUtil.Format(AV70DDO_CuentaCorrienteFechaAuxDateTo, "99/99/99"), 1, 1, 8, "Attribute");
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_div_end( context);
+            GxWebStd.gx_div_end( context);
+         }
+         wbLoad = true;
+      }
+
+      /// <summary>
+      /// The grid's columns, in the order the rows' cells come; those without a Visible variable are
+      /// the row's hidden values.
+      /// </summary>
+      protected void StartGridControl213( )
+      {
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Folio documentación");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtcPlanPagoDocumentadoFolio_Visible), 5, 0, ".", "")));
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Glosa");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCuentaCorrienteGlosa_Visible), 5, 0, ".", "")));
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Fecha");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCuentaCorrienteFecha_Visible), 5, 0, ".", "")));
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Moneda origen");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtMonedaOrigen_Visible), 5, 0, ".", "")));
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Monto origen");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCuentaCorrienteMonto_Visible), 5, 0, ".", "")));
+         GridColumn.AddObjectProperty("Halign", "right");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Tipo cambio");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCuentaCorrienteTipoCambio_Visible), 5, 0, ".", "")));
+         GridColumn.AddObjectProperty("Halign", "right");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "$ Debe/Haber");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbCuentaCorrienteDebeHaber.Visible), 5, 0, ".", "")));
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "$ Debe");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCuentaCorrienteDebe_Visible), 5, 0, ".", "")));
+         GridColumn.AddObjectProperty("Halign", "right");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "$ Haber");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCuentaCorrienteHaber_Visible), 5, 0, ".", "")));
+         GridColumn.AddObjectProperty("Halign", "right");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "$ Saldo");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCuentaCorrienteSaldo_Visible), 5, 0, ".", "")));
+         GridColumn.AddObjectProperty("Halign", "right");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Comprobante pago");
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtCuentaCorrienteComprobantePago_Visible), 5, 0, ".", "")));
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Cuenta Corriente Id");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "c Sesion Id");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Entidad Id");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Entidad Cod Identificador");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Entidad Nombre Completo");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Cuenta Corriente Rol");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Plan Cuenta Codigo");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Plan Cuenta Codigo Extendido");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Plan Cuenta Descripcion");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Plan Cuenta Imputable");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "c Plan Pago Id");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "c Plan Pago Cuotas");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Cuenta Corriente Entidad PAnio");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "Cuenta Corriente Entidad PMes");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+         GridColumn = new GXWebColumn();
+         GridColumn.AddObjectProperty("Title", "PCConsulta Contratante Fecha Hora");
+         GridColumn.AddObjectProperty("Visible", "0");
+         GridContainer.AddColumnProperties(GridColumn);
+      }
+
+      protected void SubsflControlProps_2132( )
+      {
+         edtcPlanPagoDocumentadoFolio_Internalname = "CPLANPAGODOCUMENTADOFOLIO_"+sGXsfl_213_idx;
+         edtCuentaCorrienteGlosa_Internalname = "CUENTACORRIENTEGLOSA_"+sGXsfl_213_idx;
+         edtCuentaCorrienteFecha_Internalname = "CUENTACORRIENTEFECHA_"+sGXsfl_213_idx;
+         edtMonedaOrigen_Internalname = "MONEDAORIGEN_"+sGXsfl_213_idx;
+         edtCuentaCorrienteMonto_Internalname = "CUENTACORRIENTEMONTO_"+sGXsfl_213_idx;
+         edtCuentaCorrienteTipoCambio_Internalname = "CUENTACORRIENTETIPOCAMBIO_"+sGXsfl_213_idx;
+         cmbCuentaCorrienteDebeHaber_Internalname = "CUENTACORRIENTEDEBEHABER_"+sGXsfl_213_idx;
+         edtCuentaCorrienteDebe_Internalname = "CUENTACORRIENTEDEBE_"+sGXsfl_213_idx;
+         edtCuentaCorrienteHaber_Internalname = "CUENTACORRIENTEHABER_"+sGXsfl_213_idx;
+         edtCuentaCorrienteSaldo_Internalname = "CUENTACORRIENTESALDO_"+sGXsfl_213_idx;
+         edtCuentaCorrienteComprobantePago_Internalname = "CUENTACORRIENTECOMPROBANTEPAGO_"+sGXsfl_213_idx;
+         edtCuentaCorrienteId_Internalname = "CUENTACORRIENTEID_"+sGXsfl_213_idx;
+         edtcSesionId_Internalname = "CSESIONID_"+sGXsfl_213_idx;
+         edtEntidadId_Internalname = "ENTIDADID_"+sGXsfl_213_idx;
+         edtEntidadCodIdentificador_Internalname = "ENTIDADCODIDENTIFICADOR_"+sGXsfl_213_idx;
+         edtEntidadNombreCompleto_Internalname = "ENTIDADNOMBRECOMPLETO_"+sGXsfl_213_idx;
+         cmbCuentaCorrienteRol_Internalname = "CUENTACORRIENTEROL_"+sGXsfl_213_idx;
+         edtPlanCuentaCodigo_Internalname = "PLANCUENTACODIGO_"+sGXsfl_213_idx;
+         edtPlanCuentaCodigoExtendido_Internalname = "PLANCUENTACODIGOEXTENDIDO_"+sGXsfl_213_idx;
+         edtPlanCuentaDescripcion_Internalname = "PLANCUENTADESCRIPCION_"+sGXsfl_213_idx;
+         chkPlanCuentaImputable_Internalname = "PLANCUENTAIMPUTABLE_"+sGXsfl_213_idx;
+         edtcPlanPagoId_Internalname = "CPLANPAGOID_"+sGXsfl_213_idx;
+         edtcPlanPagoCuotas_Internalname = "CPLANPAGOCUOTAS_"+sGXsfl_213_idx;
+         edtCuentaCorrienteEntidadPAnio_Internalname = "CUENTACORRIENTEENTIDADPANIO_"+sGXsfl_213_idx;
+         edtCuentaCorrienteEntidadPMes_Internalname = "CUENTACORRIENTEENTIDADPMES_"+sGXsfl_213_idx;
+         edtPCConsultaContratanteFechaHora_Internalname = "PCCONSULTACONTRATANTEFECHAHORA_"+sGXsfl_213_idx;
+      }
+
+      protected void E312D2( )
+      {
+         /* Grid_Load Routine */
+         sendrow_2132( ) ;
+         GRID_nCurrentRecord = (long)(GRID_nCurrentRecord+1);
+      }
+
+      protected void sendrow_2132( )
+      {
+         SubsflControlProps_2132( ) ;
+         GridRow = new GXWebRow();
+         GridRow.AddColumnProperties(edtcPlanPagoDocumentadoFolio_Internalname, A60cPlanPagoDocumentadoFolio);
+         GridRow.AddColumnProperties(edtCuentaCorrienteGlosa_Internalname, A46CuentaCorrienteGlosa);
+         GridRow.AddColumnProperties(edtCuentaCorrienteFecha_Internalname, context.localUtil.Format(A40CuentaCorrienteFecha, "99/99/99"));
+         GridRow.AddColumnProperties(edtMonedaOrigen_Internalname, A53MonedaOrigen);
+         GridRow.AddColumnProperties(edtCuentaCorrienteMonto_Internalname, StringUtil.LTrim( context.localUtil.Format( A51CuentaCorrienteMonto, "ZZZ,ZZZ,ZZZ,ZZ9.99")));
+         GridRow.AddColumnProperties(edtCuentaCorrienteTipoCambio_Internalname, StringUtil.LTrim( context.localUtil.Format( A54CuentaCorrienteTipoCambio, "ZZZ,ZZZ,ZZZ,ZZ9.99")));
+         GridRow.AddColumnProperties(cmbCuentaCorrienteDebeHaber_Internalname, cmbCuentaCorrienteDebeHaber.getDescription(StringUtil.Trim( StringUtil.Str( (decimal)(A47CuentaCorrienteDebeHaber), 1, 0))));
+         GridRow.AddColumnProperties(edtCuentaCorrienteDebe_Internalname, StringUtil.LTrim( context.localUtil.Format( A48CuentaCorrienteDebe, "ZZZ,ZZZ,ZZZ,ZZ9.99")));
+         GridRow.AddColumnProperties(edtCuentaCorrienteHaber_Internalname, StringUtil.LTrim( context.localUtil.Format( A49CuentaCorrienteHaber, "ZZZ,ZZZ,ZZZ,ZZ9.99")));
+         GridRow.AddColumnProperties(edtCuentaCorrienteSaldo_Internalname, StringUtil.LTrim( context.localUtil.Format( A50CuentaCorrienteSaldo, "ZZZ,ZZZ,ZZZ,ZZ9.99")));
+         GridRow.AddColumnProperties(edtCuentaCorrienteComprobantePago_Internalname, A52CuentaCorrienteComprobantePago);
+         GridRow.AddColumnProperties(edtCuentaCorrienteId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A36CuentaCorrienteId), 10, 0, ".", "")));
+         GridRow.AddColumnProperties(edtcSesionId_Internalname, A57cSesionId);
+         GridRow.AddColumnProperties(edtEntidadId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A37EntidadId), 10, 0, ".", "")));
+         GridRow.AddColumnProperties(edtEntidadCodIdentificador_Internalname, A38EntidadCodIdentificador);
+         GridRow.AddColumnProperties(edtEntidadNombreCompleto_Internalname, A39EntidadNombreCompleto);
+         GridRow.AddColumnProperties(cmbCuentaCorrienteRol_Internalname, cmbCuentaCorrienteRol.getDescription(StringUtil.Trim( StringUtil.Str( (decimal)(A41CuentaCorrienteRol), 1, 0))));
+         GridRow.AddColumnProperties(edtPlanCuentaCodigo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A42PlanCuentaCodigo), 9, 0, ".", "")));
+         GridRow.AddColumnProperties(edtPlanCuentaCodigoExtendido_Internalname, A43PlanCuentaCodigoExtendido);
+         GridRow.AddColumnProperties(edtPlanCuentaDescripcion_Internalname, A44PlanCuentaDescripcion);
+         GridRow.AddColumnProperties(chkPlanCuentaImputable_Internalname, StringUtil.BoolToStr( A45PlanCuentaImputable));
+         GridRow.AddColumnProperties(edtcPlanPagoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A59cPlanPagoId), 10, 0, ".", "")));
+         GridRow.AddColumnProperties(edtcPlanPagoCuotas_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A61cPlanPagoCuotas), 4, 0, ".", "")));
+         GridRow.AddColumnProperties(edtCuentaCorrienteEntidadPAnio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A55CuentaCorrienteEntidadPAnio), 4, 0, ".", "")));
+         GridRow.AddColumnProperties(edtCuentaCorrienteEntidadPMes_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0, ".", "")));
+         GridRow.AddColumnProperties(edtPCConsultaContratanteFechaHora_Internalname, context.localUtil.DToC( A58PCConsultaContratanteFechaHora, 2, "/"));
+         GridContainer.AddRow(GridRow);
+         nGXsfl_213_idx = (int)(nGXsfl_213_idx+1);
+         sGXsfl_213_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_213_idx), 4, 0), 4, "0");
+         SubsflControlProps_2132( ) ;
+      }
+
+      protected void initialize_formulas( )
+      {
+         /* GeneXus formulas. */
+         Gx_date = DateTimeUtil.Today( context);
+         AV256Pgmname = "comisiones";
+         context.Gx_err = 0;
+         edtavSdtinfocorredores_corredorid_Enabled = 0;
+         edtavSdtinfocorredores_corredorcodidentificador_Enabled = 0;
+         edtavSdtinfocorredores_corredorcodigo_Enabled = 0;
+         edtavSdtinfocorredores_corredornombrecompleto_Enabled = 0;
+         edtavSdtinfocorredores_corredorvigenciadesde_Enabled = 0;
+         edtavSdtinfocorredores_corredorvigenciahasta_Enabled = 0;
+         chkavSdtinfocorredores_corredoractivo.Enabled = 0;
+      }
+
+      /// <summary>
+      /// An Ajax refresh would first re-run the page's dynamic loads and start formulas; a full
+      /// postback has just run them.
+      /// </summary>
+      protected void clear_multi_value_controls( )
+      {
+         if ( isAjaxCallMode( ) )
+         {
+            dynload_actions( ) ;
+            before_start_formulas( ) ;
+         }
+      }
+
+      /// <summary>
+      /// Each combo shows its variable's value, replaced by a valid item when the combo does not
+      /// offer it.
+      /// </summary>
+      protected void fix_multi_value_controls( )
+      {
+         if ( cmbavDynamicfiltersselector1.ItemCount > 0 )
+         {
+            AV17DynamicFiltersSelector1 = cmbavDynamicfiltersselector1.getValidValue(AV17DynamicFiltersSelector1);
+            AssignAttri("", false, "AV17DynamicFiltersSelector1", AV17DynamicFiltersSelector1);
+         }
+         cmbavDynamicfiltersselector1.CurrentValue = StringUtil.RTrim( AV17DynamicFiltersSelector1);
+         if ( cmbavDynamicfiltersoperator1.ItemCount > 0 )
+         {
+            AV18DynamicFiltersOperator1 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator1.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV18DynamicFiltersOperator1), 4, 0))), "."));
+            AssignAttri("", false, "AV18DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV18DynamicFiltersOperator1), 4, 0));
+         }
+         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV18DynamicFiltersOperator1), 4, 0));
+         if ( cmbavDynamicfiltersselector2.ItemCount > 0 )
+         {
+            AV21DynamicFiltersSelector2 = cmbavDynamicfiltersselector2.getValidValue(AV21DynamicFiltersSelector2);
+            AssignAttri("", false, "AV21DynamicFiltersSelector2", AV21DynamicFiltersSelector2);
+         }
+         cmbavDynamicfiltersselector2.CurrentValue = StringUtil.RTrim( AV21DynamicFiltersSelector2);
+         if ( cmbavDynamicfiltersoperator2.ItemCount > 0 )
+         {
+            AV22DynamicFiltersOperator2 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator2.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV22DynamicFiltersOperator2), 4, 0))), "."));
+            AssignAttri("", false, "AV22DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV22DynamicFiltersOperator2), 4, 0));
+         }
+         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV22DynamicFiltersOperator2), 4, 0));
+         if ( cmbavDynamicfiltersselector3.ItemCount > 0 )
+         {
+            AV25DynamicFiltersSelector3 = cmbavDynamicfiltersselector3.getValidValue(AV25DynamicFiltersSelector3);
+            AssignAttri("", false, "AV25DynamicFiltersSelector3", AV25DynamicFiltersSelector3);
+         }
+         cmbavDynamicfiltersselector3.CurrentValue = StringUtil.RTrim( AV25DynamicFiltersSelector3);
+         if ( cmbavDynamicfiltersoperator3.ItemCount > 0 )
+         {
+            AV26DynamicFiltersOperator3 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator3.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV26DynamicFiltersOperator3), 4, 0))), "."));
+            AssignAttri("", false, "AV26DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV26DynamicFiltersOperator3), 4, 0));
+         }
+         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV26DynamicFiltersOperator3), 4, 0));
+         if ( cmbavPeriodomes.ItemCount > 0 )
+         {
+            AV201PeriodoMes = (short)(NumberUtil.Val( cmbavPeriodomes.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV201PeriodoMes), 4, 0))), "."));
+            AssignAttri("", false, "AV201PeriodoMes", StringUtil.LTrimStr( (decimal)(AV201PeriodoMes), 4, 0));
+         }
+         cmbavPeriodomes.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV201PeriodoMes), 4, 0));
+         if ( cmbavPeriodoanyo.ItemCount > 0 )
+         {
+            AV200PeriodoAnyo = (short)(NumberUtil.Val( cmbavPeriodoanyo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV200PeriodoAnyo), 4, 0))), "."));
+            AssignAttri("", false, "AV200PeriodoAnyo", StringUtil.LTrimStr( (decimal)(AV200PeriodoAnyo), 4, 0));
+         }
+         cmbavPeriodoanyo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV200PeriodoAnyo), 4, 0));
+      }
+
+      /// <summary>
+      /// The grid's refresh for an Ajax call: the arguments are the variables the page already
+      /// holds, so the rows are loaded again from them.
+      /// </summary>
+      protected void gxgrGrid_refresh( int subGrid_Rows ,
+                                       string AV17DynamicFiltersSelector1 ,
+                                       short AV18DynamicFiltersOperator1 ,
+                                       string AV197cPlanPagoDocumentadoFolio1 ,
+                                       DateTime AV91CuentaCorrienteFecha1 ,
+                                       DateTime AV92CuentaCorrienteFecha_To1 ,
+                                       string AV90MonedaOrigen1 ,
+                                       string AV21DynamicFiltersSelector2 ,
+                                       short AV22DynamicFiltersOperator2 ,
+                                       string AV198cPlanPagoDocumentadoFolio2 ,
+                                       DateTime AV95CuentaCorrienteFecha2 ,
+                                       DateTime AV96CuentaCorrienteFecha_To2 ,
+                                       string AV94MonedaOrigen2 ,
+                                       string AV25DynamicFiltersSelector3 ,
+                                       short AV26DynamicFiltersOperator3 ,
+                                       string AV199cPlanPagoDocumentadoFolio3 ,
+                                       DateTime AV99CuentaCorrienteFecha3 ,
+                                       DateTime AV100CuentaCorrienteFecha_To3 ,
+                                       string AV98MonedaOrigen3 ,
+                                       short AV52ManageFiltersExecutionStep ,
+                                       bool AV20DynamicFiltersEnabled2 ,
+                                       bool AV24DynamicFiltersEnabled3 ,
+                                       GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV44ColumnsSelector ,
+                                       string AV133TFcPlanPagoDocumentadoFolio ,
+                                       string AV134TFcPlanPagoDocumentadoFolio_Sel ,
+                                       string AV63TFCuentaCorrienteGlosa ,
+                                       string AV64TFCuentaCorrienteGlosa_Sel ,
+                                       DateTime AV67TFCuentaCorrienteFecha ,
+                                       DateTime AV68TFCuentaCorrienteFecha_To ,
+                                       string AV73TFMonedaOrigen ,
+                                       string AV74TFMonedaOrigen_Sel ,
+                                       decimal AV102TFCuentaCorrienteMonto ,
+                                       decimal AV103TFCuentaCorrienteMonto_To ,
+                                       decimal AV106TFCuentaCorrienteTipoCambio ,
+                                       decimal AV107TFCuentaCorrienteTipoCambio_To ,
+                                       GxSimpleCollection<short> AV111TFCuentaCorrienteDebeHaber_Sels ,
+                                       decimal AV114TFCuentaCorrienteDebe ,
+                                       decimal AV115TFCuentaCorrienteDebe_To ,
+                                       decimal AV118TFCuentaCorrienteHaber ,
+                                       decimal AV119TFCuentaCorrienteHaber_To ,
+                                       decimal AV122TFCuentaCorrienteSaldo ,
+                                       decimal AV123TFCuentaCorrienteSaldo_To ,
+                                       string AV126TFCuentaCorrienteComprobantePago ,
+                                       string AV127TFCuentaCorrienteComprobantePago_Sel ,
+                                       string AV256Pgmname ,
+                                       short AV14OrderedBy ,
+                                       bool AV15OrderedDsc ,
+                                       GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV11GridState ,
+                                       bool AV29DynamicFiltersIgnoreFirst ,
+                                       bool AV28DynamicFiltersRemoving ,
+                                       bool AV130SDTInfoCorredores_Corredoractivo ,
+                                       DateTime Gx_date ,
+                                       long AV129CorredorId )
+      {
+         initialize_formulas( ) ;
+         GRID_nCurrentRecord = 0;
+         RF2D2( ) ;
+         send_integrity_footer_hashes( ) ;
+         /* End function gxgrGrid_refresh */
+      }
+
+      protected void send_integrity_footer_hashes( )
+      {
+         send_integrity_lvl_hashes2D2( ) ;
       }
 
       /// <summary>

@@ -6,22 +6,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.Security;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Notifications;
-using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Mime;
 using GeneXus.Encryption;
 using System.ServiceModel;
 using System.ServiceModel.Web;
@@ -461,6 +452,14 @@ namespace GeneXus.Programs {
             // dynload_actions.
             dynload_actions( ) ;
          }
+      }
+
+      /// <summary>
+      /// The page loads no control's values from the database, so there is nothing to load.
+      /// </summary>
+      protected void dynload_actions( )
+      {
+         /* End function dynload_actions */
       }
 
    }

@@ -5,10 +5,7 @@ using System.Web.UI;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Programs;
@@ -18,10 +15,740 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Metadata;
 namespace GeneXus.Programs {
    public partial class comisiones : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
+      /// <summary>
+      /// The pagination bar's page buttons post "First", "Previous", "Next", "Last" or a page number.
+      /// </summary>
+      protected void E112D2( )
+      {
+         /* Gridpaginationbar_Changepage Routine */
+         if ( StringUtil.StrCmp(Gridpaginationbar_Selectedpage, "First") == 0 )
+         {
+            subgrid_firstpage( ) ;
+         }
+         else if ( StringUtil.StrCmp(Gridpaginationbar_Selectedpage, "Previous") == 0 )
+         {
+            subgrid_previouspage( ) ;
+         }
+         else if ( StringUtil.StrCmp(Gridpaginationbar_Selectedpage, "Next") == 0 )
+         {
+            subgrid_nextpage( ) ;
+         }
+         else if ( StringUtil.StrCmp(Gridpaginationbar_Selectedpage, "Last") == 0 )
+         {
+            subgrid_lastpage( ) ;
+         }
+         else
+         {
+            AV79PageToGo = (int)(NumberUtil.Val( Gridpaginationbar_Selectedpage, "."));
+            subgrid_gotopage( AV79PageToGo) ;
+         }
+      }
+
+      protected void E122D2( )
+      {
+         /* Gridpaginationbar_Changerowsperpage Routine */
+         subGrid_Rows = Gridpaginationbar_Rowsperpageselectedvalue;
+         GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+         subgrid_firstpage( ) ;
+      }
+
+      protected void E162D2( )
+      {
+         /* 'RemoveDynamicFilters1' Routine */
+         returnInSub = false;
+         AV29DynamicFiltersIgnoreFirst = true;
+         AssignAttri("", false, "AV29DynamicFiltersIgnoreFirst", AV29DynamicFiltersIgnoreFirst);
+         /* Execute user subroutine: 'SAVEGRIDSTATE' */
+         S222 ();
+         if (returnInSub) return;
+         /* Execute user subroutine: 'LOADDYNFILTERSSTATE' */
+         S272 ();
+         if (returnInSub) return;
+         subgrid_firstpage( ) ;
+      }
+
+      protected void E172D2( )
+      {
+         /* 'RemoveDynamicFilters2' Routine */
+         returnInSub = false;
+         AV20DynamicFiltersEnabled2 = false;
+         AssignAttri("", false, "AV20DynamicFiltersEnabled2", AV20DynamicFiltersEnabled2);
+         /* Execute user subroutine: 'SAVEGRIDSTATE' */
+         S222 ();
+         if (returnInSub) return;
+         /* Execute user subroutine: 'LOADDYNFILTERSSTATE' */
+         S272 ();
+         if (returnInSub) return;
+         subgrid_firstpage( ) ;
+      }
+
+      protected void E182D2( )
+      {
+         /* 'RemoveDynamicFilters3' Routine */
+         returnInSub = false;
+         AV24DynamicFiltersEnabled3 = false;
+         AssignAttri("", false, "AV24DynamicFiltersEnabled3", AV24DynamicFiltersEnabled3);
+         /* Execute user subroutine: 'SAVEGRIDSTATE' */
+         S222 ();
+         if (returnInSub) return;
+         /* Execute user subroutine: 'LOADDYNFILTERSSTATE' */
+         S272 ();
+         if (returnInSub) return;
+         subgrid_firstpage( ) ;
+      }
+
+      protected void E212D2( )
+      {
+         /* 'AddDynamicFilters1' Routine */
+         AV20DynamicFiltersEnabled2 = true;
+         AssignAttri("", false, "AV20DynamicFiltersEnabled2", AV20DynamicFiltersEnabled2);
+         imgAdddynamicfilters1_Visible = 0;
+         AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters1_Visible), 5, 0), true);
+         imgRemovedynamicfilters1_Visible = 1;
+         AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters1_Visible), 5, 0), true);
+      }
+
+      protected void E222D2( )
+      {
+         /* Dynamicfiltersselector1_Click Routine */
+         returnInSub = false;
+         S122 ();
+         if (returnInSub) return;
+      }
+
+      protected void E232D2( )
+      {
+         /* 'AddDynamicFilters2' Routine */
+         AV24DynamicFiltersEnabled3 = true;
+         AssignAttri("", false, "AV24DynamicFiltersEnabled3", AV24DynamicFiltersEnabled3);
+         imgAdddynamicfilters2_Visible = 0;
+         AssignProp("", false, imgAdddynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters2_Visible), 5, 0), true);
+         imgRemovedynamicfilters2_Visible = 1;
+         AssignProp("", false, imgRemovedynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters2_Visible), 5, 0), true);
+      }
+
+      protected void E242D2( )
+      {
+         /* Dynamicfiltersselector2_Click Routine */
+         returnInSub = false;
+         S132 ();
+         if (returnInSub) return;
+      }
+
+      protected void E252D2( )
+      {
+         /* Dynamicfiltersselector3_Click Routine */
+         returnInSub = false;
+         S142 ();
+         if (returnInSub) return;
+      }
+
+      protected void E262D2( )
+      {
+         /* Dynamicfiltersoperator1_Click Routine */
+         returnInSub = false;
+         S232 ();
+         if (returnInSub) return;
+      }
+
+      protected void E272D2( )
+      {
+         /* Dynamicfiltersoperator2_Click Routine */
+         returnInSub = false;
+         S242 ();
+         if (returnInSub) return;
+      }
+
+      protected void E282D2( )
+      {
+         /* Dynamicfiltersoperator3_Click Routine */
+         returnInSub = false;
+         S252 ();
+         if (returnInSub) return;
+      }
+
+      /// <summary>
+      /// The broker signed in (the portal keeps it in the web session as SDTInfoCorredores), the
+      /// saved filters and the grid state the user left.
+      /// </summary>
+      protected void E292D2( )
+      {
+         /* Start Routine */
+         returnInSub = false;
+         subGrid_Rows = 10;
+         GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+         new GeneXus.Programs.wwpbaseobjects.loadwwpcontext(context ).execute( out  AV6WWPContext) ;
+         AV130SDTInfoCorredores.FromJSonString(AV131WebSession.Get("SDTInfoCorredores"), null);
+         AV129CorredorId = AV130SDTInfoCorredores.gxTpr_Corredorid;
+         AssignAttri("", false, "AV129CorredorId", StringUtil.LTrimStr( (decimal)(AV129CorredorId), 10, 0));
+         Ddo_grid_Gridinternalname = subGrid_Internalname;
+         ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "GridInternalName", Ddo_grid_Gridinternalname);
+         Ddo_gridcolumnsselector_Titlecontrolidtoreplace = bttBtneditcolumns_Internalname;
+         ucDdo_gridcolumnsselector.SendProperty(context, "", false, Ddo_gridcolumnsselector_Internalname, "TitleControlIdToReplace", Ddo_gridcolumnsselector_Titlecontrolidtoreplace);
+         /* Execute user subroutine: 'LOADSAVEDFILTERS' */
+         S112 ();
+         if (returnInSub) return;
+         /* Execute user subroutine: 'LOADGRIDSTATE' */
+         S162 ();
+         if (returnInSub) return;
+         Gridpaginationbar_Rowsperpageselectedvalue = subGrid_Rows;
+         ucGridpaginationbar.SendProperty(context, "", false, Gridpaginationbar_Internalname, "RowsPerPageSelectedValue", StringUtil.LTrimStr( (decimal)(Gridpaginationbar_Rowsperpageselectedvalue), 9, 0));
+      }
+
+      /// <summary>
+      /// Before the rows load: the page and the page count, the grid state saved as the page now
+      /// stands (where the export reads it), the operators each filter's field offers, and the
+      /// columns the user chose to see.
+      /// </summary>
+      protected void E302D2( )
+      {
+         if ( gx_refresh_fired )
+         {
+            return  ;
+         }
+         gx_refresh_fired = true;
+         /* Refresh Routine */
+         returnInSub = false;
+         AV80GridCurrentPage = subGrid_fnc_Currentpage( );
+         AssignAttri("", false, "AV80GridCurrentPage", StringUtil.LTrimStr( (decimal)(AV80GridCurrentPage), 10, 0));
+         AV81GridPageCount = subGrid_fnc_Pagecount( );
+         GxWebStd.gx_hidden_field( context, "vGRIDPAGECOUNT", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV81GridPageCount), 10, 0, ".", "")));
+         /* Execute user subroutine: 'SAVEGRIDSTATE' */
+         S222 ();
+         if (returnInSub) return;
+         /* Execute user subroutine: 'UPDATEDYNAMICFILTERSOPERATORS' */
+         S192 ();
+         if (returnInSub) return;
+         if ( StringUtil.StrCmp(AV51Session.Get("comisionesColumnsSelector"), "") != 0 )
+         {
+            AV32ColumnsSelectorXML = AV51Session.Get("comisionesColumnsSelector");
+            AV44ColumnsSelector.FromXml(AV32ColumnsSelectorXML, null, "WWPColumnsSelector", "PortalCorredores");
+         }
+         else
+         {
+            /* Execute user subroutine: 'INITIALIZECOLUMNSSELECTOR' */
+            S182 ();
+            if (returnInSub) return;
+         }
+         edtcPlanPagoDocumentadoFolio_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(1)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtcPlanPagoDocumentadoFolio_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtcPlanPagoDocumentadoFolio_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtCuentaCorrienteGlosa_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(2)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtCuentaCorrienteGlosa_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteGlosa_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtCuentaCorrienteFecha_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(3)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtCuentaCorrienteFecha_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteFecha_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtMonedaOrigen_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(4)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtMonedaOrigen_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtMonedaOrigen_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtCuentaCorrienteMonto_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(5)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtCuentaCorrienteMonto_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteMonto_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtCuentaCorrienteTipoCambio_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(6)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtCuentaCorrienteTipoCambio_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteTipoCambio_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         cmbCuentaCorrienteDebeHaber.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(7)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, cmbCuentaCorrienteDebeHaber_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbCuentaCorrienteDebeHaber.Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtCuentaCorrienteDebe_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(8)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtCuentaCorrienteDebe_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteDebe_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtCuentaCorrienteHaber_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(9)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtCuentaCorrienteHaber_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteHaber_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtCuentaCorrienteSaldo_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(10)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtCuentaCorrienteSaldo_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteSaldo_Visible), 5, 0), !bGXsfl_213_Refreshing);
+         edtCuentaCorrienteComprobantePago_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(11)).gxTpr_Isvisible ? 1 : 0);
+         AssignProp("", false, edtCuentaCorrienteComprobantePago_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteComprobantePago_Visible), 5, 0), !bGXsfl_213_Refreshing);
+      }
+
+      protected void S122( )
+      {
+         edtavCplanpagodocumentadofolio1_Visible = 0;
+         AssignProp("", false, edtavCplanpagodocumentadofolio1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavCplanpagodocumentadofolio1_Visible), 5, 0), true);
+         tblTablemergeddynamicfilterscuentacorrientefecha1_Visible = 0;
+         AssignProp("", false, tblTablemergeddynamicfilterscuentacorrientefecha1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterscuentacorrientefecha1_Visible), 5, 0), true);
+         edtavMonedaorigen1_Visible = 0;
+         AssignProp("", false, edtavMonedaorigen1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavMonedaorigen1_Visible), 5, 0), true);
+         cmbavDynamicfiltersoperator1.Visible = 0;
+         AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+         if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
+         {
+            edtavCplanpagodocumentadofolio1_Visible = 1;
+            AssignProp("", false, edtavCplanpagodocumentadofolio1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavCplanpagodocumentadofolio1_Visible), 5, 0), true);
+            cmbavDynamicfiltersoperator1.Visible = 1;
+            AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+         }
+         else if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "CUENTACORRIENTEFECHA") == 0 )
+         {
+            tblTablemergeddynamicfilterscuentacorrientefecha1_Visible = 1;
+            AssignProp("", false, tblTablemergeddynamicfilterscuentacorrientefecha1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterscuentacorrientefecha1_Visible), 5, 0), true);
+            cmbavDynamicfiltersoperator1.Visible = 1;
+            AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+            S232( ) ;
+            if (returnInSub) return;
+         }
+         else if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "MONEDAORIGEN") == 0 )
+         {
+            edtavMonedaorigen1_Visible = 1;
+            AssignProp("", false, edtavMonedaorigen1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavMonedaorigen1_Visible), 5, 0), true);
+            cmbavDynamicfiltersoperator1.Visible = 1;
+            AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+         }
+      }
+
+      protected void S232( )
+      {
+         cellCuentacorrientefecha_cell1_Class = "Invisible";
+         AssignProp("", false, cellCuentacorrientefecha_cell1_Internalname, "Class", cellCuentacorrientefecha_cell1_Class, true);
+         cellCuentacorrientefecha_to_cell1_Class = "Invisible";
+         AssignProp("", false, cellCuentacorrientefecha_to_cell1_Internalname, "Class", cellCuentacorrientefecha_to_cell1_Class, true);
+         lblCuentacorrientefecha_rangemiddletext_11_Class = "Invisible";
+         AssignProp("", false, lblCuentacorrientefecha_rangemiddletext_11_Internalname, "Class", lblCuentacorrientefecha_rangemiddletext_11_Class, true);
+         if ( AV18DynamicFiltersOperator1 == 0 )
+         {
+            cellCuentacorrientefecha_cell1_Class = "";
+            AssignProp("", false, cellCuentacorrientefecha_cell1_Internalname, "Class", cellCuentacorrientefecha_cell1_Class, true);
+            cellCuentacorrientefecha_to_cell1_Class = "";
+            AssignProp("", false, cellCuentacorrientefecha_to_cell1_Internalname, "Class", cellCuentacorrientefecha_to_cell1_Class, true);
+            lblCuentacorrientefecha_rangemiddletext_11_Class = "";
+            AssignProp("", false, lblCuentacorrientefecha_rangemiddletext_11_Internalname, "Class", lblCuentacorrientefecha_rangemiddletext_11_Class, true);
+         }
+         else if ( AV18DynamicFiltersOperator1 == 1 )
+         {
+            AV91CuentaCorrienteFecha1 = Gx_date;
+            AssignAttri("", false, "AV91CuentaCorrienteFecha1", context.localUtil.Format(AV91CuentaCorrienteFecha1, "99/99/99"));
+         }
+         else if ( AV18DynamicFiltersOperator1 == 2 )
+         {
+            AV91CuentaCorrienteFecha1 = Gx_date;
+            AssignAttri("", false, "AV91CuentaCorrienteFecha1", context.localUtil.Format(AV91CuentaCorrienteFecha1, "99/99/99"));
+         }
+         else if ( AV18DynamicFiltersOperator1 == 3 )
+         {
+            AV91CuentaCorrienteFecha1 = Gx_date;
+            AssignAttri("", false, "AV91CuentaCorrienteFecha1", context.localUtil.Format(AV91CuentaCorrienteFecha1, "99/99/99"));
+         }
+      }
+
+      protected void S132( )
+      {
+         edtavCplanpagodocumentadofolio2_Visible = 0;
+         AssignProp("", false, edtavCplanpagodocumentadofolio2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavCplanpagodocumentadofolio2_Visible), 5, 0), true);
+         tblTablemergeddynamicfilterscuentacorrientefecha2_Visible = 0;
+         AssignProp("", false, tblTablemergeddynamicfilterscuentacorrientefecha2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterscuentacorrientefecha2_Visible), 5, 0), true);
+         edtavMonedaorigen2_Visible = 0;
+         AssignProp("", false, edtavMonedaorigen2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavMonedaorigen2_Visible), 5, 0), true);
+         cmbavDynamicfiltersoperator2.Visible = 0;
+         AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+         if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
+         {
+            edtavCplanpagodocumentadofolio2_Visible = 1;
+            AssignProp("", false, edtavCplanpagodocumentadofolio2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavCplanpagodocumentadofolio2_Visible), 5, 0), true);
+            cmbavDynamicfiltersoperator2.Visible = 1;
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+         }
+         else if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CUENTACORRIENTEFECHA") == 0 )
+         {
+            tblTablemergeddynamicfilterscuentacorrientefecha2_Visible = 1;
+            AssignProp("", false, tblTablemergeddynamicfilterscuentacorrientefecha2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterscuentacorrientefecha2_Visible), 5, 0), true);
+            cmbavDynamicfiltersoperator2.Visible = 1;
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            S242( ) ;
+            if (returnInSub) return;
+         }
+         else if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "MONEDAORIGEN") == 0 )
+         {
+            edtavMonedaorigen2_Visible = 1;
+            AssignProp("", false, edtavMonedaorigen2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavMonedaorigen2_Visible), 5, 0), true);
+            cmbavDynamicfiltersoperator2.Visible = 1;
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+         }
+      }
+
+      protected void S242( )
+      {
+         cellCuentacorrientefecha_cell2_Class = "Invisible";
+         AssignProp("", false, cellCuentacorrientefecha_cell2_Internalname, "Class", cellCuentacorrientefecha_cell2_Class, true);
+         cellCuentacorrientefecha_to_cell2_Class = "Invisible";
+         AssignProp("", false, cellCuentacorrientefecha_to_cell2_Internalname, "Class", cellCuentacorrientefecha_to_cell2_Class, true);
+         lblCuentacorrientefecha_rangemiddletext_12_Class = "Invisible";
+         AssignProp("", false, lblCuentacorrientefecha_rangemiddletext_12_Internalname, "Class", lblCuentacorrientefecha_rangemiddletext_12_Class, true);
+         if ( AV22DynamicFiltersOperator2 == 0 )
+         {
+            cellCuentacorrientefecha_cell2_Class = "";
+            AssignProp("", false, cellCuentacorrientefecha_cell2_Internalname, "Class", cellCuentacorrientefecha_cell2_Class, true);
+            cellCuentacorrientefecha_to_cell2_Class = "";
+            AssignProp("", false, cellCuentacorrientefecha_to_cell2_Internalname, "Class", cellCuentacorrientefecha_to_cell2_Class, true);
+            lblCuentacorrientefecha_rangemiddletext_12_Class = "";
+            AssignProp("", false, lblCuentacorrientefecha_rangemiddletext_12_Internalname, "Class", lblCuentacorrientefecha_rangemiddletext_12_Class, true);
+         }
+         else if ( AV22DynamicFiltersOperator2 == 1 )
+         {
+            AV95CuentaCorrienteFecha2 = Gx_date;
+            AssignAttri("", false, "AV95CuentaCorrienteFecha2", context.localUtil.Format(AV95CuentaCorrienteFecha2, "99/99/99"));
+         }
+         else if ( AV22DynamicFiltersOperator2 == 2 )
+         {
+            AV95CuentaCorrienteFecha2 = Gx_date;
+            AssignAttri("", false, "AV95CuentaCorrienteFecha2", context.localUtil.Format(AV95CuentaCorrienteFecha2, "99/99/99"));
+         }
+         else if ( AV22DynamicFiltersOperator2 == 3 )
+         {
+            AV95CuentaCorrienteFecha2 = Gx_date;
+            AssignAttri("", false, "AV95CuentaCorrienteFecha2", context.localUtil.Format(AV95CuentaCorrienteFecha2, "99/99/99"));
+         }
+      }
+
+      protected void S172( )
+      {
+         /* 'LOADREGFILTERSSTATE' Routine */
+         AV258GXV8 = 1;
+         while ( AV258GXV8 <= AV11GridState.gxTpr_Filtervalues.Count )
+         {
+            AV12GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV11GridState.gxTpr_Filtervalues.Item(AV258GXV8));
+            if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCPLANPAGODOCUMENTADOFOLIO") == 0 )
+            {
+               AV133TFcPlanPagoDocumentadoFolio = AV12GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCPLANPAGODOCUMENTADOFOLIO_SEL") == 0 )
+            {
+               AV134TFcPlanPagoDocumentadoFolio_Sel = AV12GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTEGLOSA") == 0 )
+            {
+               AV63TFCuentaCorrienteGlosa = AV12GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTEGLOSA_SEL") == 0 )
+            {
+               AV64TFCuentaCorrienteGlosa_Sel = AV12GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTEFECHA") == 0 )
+            {
+               AV67TFCuentaCorrienteFecha = context.localUtil.CToD( AV12GridStateFilterValue.gxTpr_Value, 2);
+               AV68TFCuentaCorrienteFecha_To = context.localUtil.CToD( AV12GridStateFilterValue.gxTpr_Valueto, 2);
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFMONEDAORIGEN") == 0 )
+            {
+               AV73TFMonedaOrigen = AV12GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFMONEDAORIGEN_SEL") == 0 )
+            {
+               AV74TFMonedaOrigen_Sel = AV12GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTEMONTO") == 0 )
+            {
+               AV102TFCuentaCorrienteMonto = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Value, ".");
+               AV103TFCuentaCorrienteMonto_To = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Valueto, ".");
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTETIPOCAMBIO") == 0 )
+            {
+               AV106TFCuentaCorrienteTipoCambio = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Value, ".");
+               AV107TFCuentaCorrienteTipoCambio_To = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Valueto, ".");
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTEDEBEHABER_SEL") == 0 )
+            {
+               AV110TFCuentaCorrienteDebeHaber_SelsJson = AV12GridStateFilterValue.gxTpr_Value;
+               AV111TFCuentaCorrienteDebeHaber_Sels.FromJSonString(AV110TFCuentaCorrienteDebeHaber_SelsJson, null);
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTEDEBE") == 0 )
+            {
+               AV114TFCuentaCorrienteDebe = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Value, ".");
+               AV115TFCuentaCorrienteDebe_To = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Valueto, ".");
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTEHABER") == 0 )
+            {
+               AV118TFCuentaCorrienteHaber = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Value, ".");
+               AV119TFCuentaCorrienteHaber_To = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Valueto, ".");
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTESALDO") == 0 )
+            {
+               AV122TFCuentaCorrienteSaldo = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Value, ".");
+               AV123TFCuentaCorrienteSaldo_To = NumberUtil.Val( AV12GridStateFilterValue.gxTpr_Valueto, ".");
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTECOMPROBANTEPAGO") == 0 )
+            {
+               AV126TFCuentaCorrienteComprobantePago = AV12GridStateFilterValue.gxTpr_Value;
+            }
+            else if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCUENTACORRIENTECOMPROBANTEPAGO_SEL") == 0 )
+            {
+               AV127TFCuentaCorrienteComprobantePago_Sel = AV12GridStateFilterValue.gxTpr_Value;
+            }
+            AV258GXV8 = (int)(AV258GXV8+1);
+         }
+      }
+
+      protected void S182( )
+      {
+         /* 'INITIALIZECOLUMNSSELECTOR' Routine */
+         AV44ColumnsSelector = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector(context);
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "Folio documentación", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "Glosa", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "Fecha", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "Moneda origen", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "Monto origen", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "Tipo cambio", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "$ Debe/Haber", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "$ Debe", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "$ Haber", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "$ Saldo", true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV44ColumnsSelector, "Comprobante pago", true) ;
+         GXt_char2 = AV39UserCustomValue;
+         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "comisionesColumnsSelector", out  GXt_char2) ;
+         AV39UserCustomValue = GXt_char2;
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV39UserCustomValue)) )
+         {
+            AV45ColumnsSelectorAux.FromXml(AV39UserCustomValue, null, "WWPColumnsSelector", "PortalCorredores");
+            new GeneXus.Programs.wwpbaseobjects.wwp_columnselector_updatecolumns(context ).execute( ref  AV45ColumnsSelectorAux, ref  AV44ColumnsSelector) ;
+         }
+      }
+
+      protected void S192( )
+      {
+         /* 'UPDATEDYNAMICFILTERSOPERATORS' Routine */
+         cmbavDynamicfiltersoperator1.removeAllItems();
+         if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "CUENTACORRIENTEFECHA") == 0 )
+         {
+            cmbavDynamicfiltersoperator1.addItem("0", "Período", 0);
+            cmbavDynamicfiltersoperator1.addItem("1", "Pasado", 0);
+            cmbavDynamicfiltersoperator1.addItem("2", "Hoy", 0);
+            cmbavDynamicfiltersoperator1.addItem("3", "En el futuro", 0);
+         }
+         else
+         {
+            cmbavDynamicfiltersoperator1.addItem("0", "Comienza con", 0);
+            cmbavDynamicfiltersoperator1.addItem("1", "Contiene", 0);
+         }
+         cmbavDynamicfiltersoperator2.removeAllItems();
+         if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CUENTACORRIENTEFECHA") == 0 )
+         {
+            cmbavDynamicfiltersoperator2.addItem("0", "Período", 0);
+            cmbavDynamicfiltersoperator2.addItem("1", "Pasado", 0);
+            cmbavDynamicfiltersoperator2.addItem("2", "Hoy", 0);
+            cmbavDynamicfiltersoperator2.addItem("3", "En el futuro", 0);
+         }
+         else
+         {
+            cmbavDynamicfiltersoperator2.addItem("0", "Comienza con", 0);
+            cmbavDynamicfiltersoperator2.addItem("1", "Contiene", 0);
+         }
+         cmbavDynamicfiltersoperator3.removeAllItems();
+         if ( StringUtil.StrCmp(AV25DynamicFiltersSelector3, "CUENTACORRIENTEFECHA") == 0 )
+         {
+            cmbavDynamicfiltersoperator3.addItem("0", "Período", 0);
+            cmbavDynamicfiltersoperator3.addItem("1", "Pasado", 0);
+            cmbavDynamicfiltersoperator3.addItem("2", "Hoy", 0);
+            cmbavDynamicfiltersoperator3.addItem("3", "En el futuro", 0);
+         }
+         else
+         {
+            cmbavDynamicfiltersoperator3.addItem("0", "Comienza con", 0);
+            cmbavDynamicfiltersoperator3.addItem("1", "Contiene", 0);
+         }
+      }
+
+      /// <summary>
+      /// Every dynamic filter row shown is kept, empty or not, so the rows come back as they were;
+      /// the first is left out while it is being removed.
+      /// </summary>
+      protected void S222( )
+      {
+         /* 'SAVEGRIDSTATE' Routine */
+         AV11GridState.gxTpr_Orderedby = AV14OrderedBy;
+         AV11GridState.gxTpr_Ordereddsc = AV15OrderedDsc;
+         AV11GridState.gxTpr_Filtervalues.Clear();
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCPLANPAGODOCUMENTADOFOLIO", ! String.IsNullOrEmpty(StringUtil.RTrim( AV133TFcPlanPagoDocumentadoFolio)), AV133TFcPlanPagoDocumentadoFolio, "") ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCPLANPAGODOCUMENTADOFOLIO_SEL", ! String.IsNullOrEmpty(StringUtil.RTrim( AV134TFcPlanPagoDocumentadoFolio_Sel)), AV134TFcPlanPagoDocumentadoFolio_Sel, "") ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTEGLOSA", ! String.IsNullOrEmpty(StringUtil.RTrim( AV63TFCuentaCorrienteGlosa)), AV63TFCuentaCorrienteGlosa, "") ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTEGLOSA_SEL", ! String.IsNullOrEmpty(StringUtil.RTrim( AV64TFCuentaCorrienteGlosa_Sel)), AV64TFCuentaCorrienteGlosa_Sel, "") ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTEFECHA", ! ( (DateTime.MinValue==AV67TFCuentaCorrienteFecha) && (DateTime.MinValue==AV68TFCuentaCorrienteFecha_To) ), context.localUtil.DToC( AV67TFCuentaCorrienteFecha, 2, "/"), context.localUtil.DToC( AV68TFCuentaCorrienteFecha_To, 2, "/")) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFMONEDAORIGEN", ! String.IsNullOrEmpty(StringUtil.RTrim( AV73TFMonedaOrigen)), AV73TFMonedaOrigen, "") ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFMONEDAORIGEN_SEL", ! String.IsNullOrEmpty(StringUtil.RTrim( AV74TFMonedaOrigen_Sel)), AV74TFMonedaOrigen_Sel, "") ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTEMONTO", ! ( (Convert.ToDecimal(0)==AV102TFCuentaCorrienteMonto) && (Convert.ToDecimal(0)==AV103TFCuentaCorrienteMonto_To) ), StringUtil.LTrimStr( AV102TFCuentaCorrienteMonto, 15, 2), StringUtil.LTrimStr( AV103TFCuentaCorrienteMonto_To, 15, 2)) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTETIPOCAMBIO", ! ( (Convert.ToDecimal(0)==AV106TFCuentaCorrienteTipoCambio) && (Convert.ToDecimal(0)==AV107TFCuentaCorrienteTipoCambio_To) ), StringUtil.LTrimStr( AV106TFCuentaCorrienteTipoCambio, 15, 2), StringUtil.LTrimStr( AV107TFCuentaCorrienteTipoCambio_To, 15, 2)) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTEDEBEHABER_SEL", ( AV111TFCuentaCorrienteDebeHaber_Sels.Count > 0 ), AV111TFCuentaCorrienteDebeHaber_Sels.ToJSonString(), "") ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTEDEBE", ! ( (Convert.ToDecimal(0)==AV114TFCuentaCorrienteDebe) && (Convert.ToDecimal(0)==AV115TFCuentaCorrienteDebe_To) ), StringUtil.LTrimStr( AV114TFCuentaCorrienteDebe, 15, 2), StringUtil.LTrimStr( AV115TFCuentaCorrienteDebe_To, 15, 2)) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTEHABER", ! ( (Convert.ToDecimal(0)==AV118TFCuentaCorrienteHaber) && (Convert.ToDecimal(0)==AV119TFCuentaCorrienteHaber_To) ), StringUtil.LTrimStr( AV118TFCuentaCorrienteHaber, 15, 2), StringUtil.LTrimStr( AV119TFCuentaCorrienteHaber_To, 15, 2)) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTESALDO", ! ( (Convert.ToDecimal(0)==AV122TFCuentaCorrienteSaldo) && (Convert.ToDecimal(0)==AV123TFCuentaCorrienteSaldo_To) ), StringUtil.LTrimStr( AV122TFCuentaCorrienteSaldo, 15, 2), StringUtil.LTrimStr( AV123TFCuentaCorrienteSaldo_To, 15, 2)) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTECOMPROBANTEPAGO", ! String.IsNullOrEmpty(StringUtil.RTrim( AV126TFCuentaCorrienteComprobantePago)), AV126TFCuentaCorrienteComprobantePago, "") ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV11GridState, "TFCUENTACORRIENTECOMPROBANTEPAGO_SEL", ! String.IsNullOrEmpty(StringUtil.RTrim( AV127TFCuentaCorrienteComprobantePago_Sel)), AV127TFCuentaCorrienteComprobantePago_Sel, "") ;
+         AV11GridState.gxTpr_Dynamicfilters.Clear();
+         if ( ! AV29DynamicFiltersIgnoreFirst )
+         {
+            AV13GridStateDynamicFilter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter(context);
+            AV13GridStateDynamicFilter.gxTpr_Selected = AV17DynamicFiltersSelector1;
+            AV13GridStateDynamicFilter.gxTpr_Operator = AV18DynamicFiltersOperator1;
+            if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = AV197cPlanPagoDocumentadoFolio1;
+            }
+            else if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "CUENTACORRIENTEFECHA") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = context.localUtil.DToC( AV91CuentaCorrienteFecha1, 2, "/");
+               AV13GridStateDynamicFilter.gxTpr_Valueto = context.localUtil.DToC( AV92CuentaCorrienteFecha_To1, 2, "/");
+            }
+            else if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "MONEDAORIGEN") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = AV90MonedaOrigen1;
+            }
+            AV11GridState.gxTpr_Dynamicfilters.Add(AV13GridStateDynamicFilter);
+         }
+         if ( AV20DynamicFiltersEnabled2 )
+         {
+            AV13GridStateDynamicFilter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter(context);
+            AV13GridStateDynamicFilter.gxTpr_Selected = AV21DynamicFiltersSelector2;
+            AV13GridStateDynamicFilter.gxTpr_Operator = AV22DynamicFiltersOperator2;
+            if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = AV198cPlanPagoDocumentadoFolio2;
+            }
+            else if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CUENTACORRIENTEFECHA") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = context.localUtil.DToC( AV95CuentaCorrienteFecha2, 2, "/");
+               AV13GridStateDynamicFilter.gxTpr_Valueto = context.localUtil.DToC( AV96CuentaCorrienteFecha_To2, 2, "/");
+            }
+            else if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "MONEDAORIGEN") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = AV94MonedaOrigen2;
+            }
+            AV11GridState.gxTpr_Dynamicfilters.Add(AV13GridStateDynamicFilter);
+         }
+         if ( AV24DynamicFiltersEnabled3 )
+         {
+            AV13GridStateDynamicFilter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter(context);
+            AV13GridStateDynamicFilter.gxTpr_Selected = AV25DynamicFiltersSelector3;
+            AV13GridStateDynamicFilter.gxTpr_Operator = AV26DynamicFiltersOperator3;
+            if ( StringUtil.StrCmp(AV25DynamicFiltersSelector3, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = AV199cPlanPagoDocumentadoFolio3;
+            }
+            else if ( StringUtil.StrCmp(AV25DynamicFiltersSelector3, "CUENTACORRIENTEFECHA") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = context.localUtil.DToC( AV99CuentaCorrienteFecha3, 2, "/");
+               AV13GridStateDynamicFilter.gxTpr_Valueto = context.localUtil.DToC( AV100CuentaCorrienteFecha_To3, 2, "/");
+            }
+            else if ( StringUtil.StrCmp(AV25DynamicFiltersSelector3, "MONEDAORIGEN") == 0 )
+            {
+               AV13GridStateDynamicFilter.gxTpr_Value = AV98MonedaOrigen3;
+            }
+            AV11GridState.gxTpr_Dynamicfilters.Add(AV13GridStateDynamicFilter);
+         }
+         AV11GridState.gxTpr_Pagesize = StringUtil.Str( (decimal)(subGrid_Rows), 10, 0);
+         AV11GridState.gxTpr_Currentpage = subGrid_fnc_Currentpage( );
+         AV51Session.Set(AV256Pgmname+"GridState", AV11GridState.ToXml(false, true, "WWPGridState", "PortalCorredores"));
+      }
+
+      protected void S272( )
+      {
+         /* 'LOADDYNFILTERSSTATE' Routine */
+         imgAdddynamicfilters1_Visible = 1;
+         AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters1_Visible), 5, 0), true);
+         imgRemovedynamicfilters1_Visible = 0;
+         AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters1_Visible), 5, 0), true);
+         imgAdddynamicfilters2_Visible = 1;
+         AssignProp("", false, imgAdddynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters2_Visible), 5, 0), true);
+         imgRemovedynamicfilters2_Visible = 1;
+         AssignProp("", false, imgRemovedynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters2_Visible), 5, 0), true);
+         AV17DynamicFiltersSelector1 = "CPLANPAGODOCUMENTADOFOLIO";
+         AssignAttri("", false, "AV17DynamicFiltersSelector1", AV17DynamicFiltersSelector1);
+         AV18DynamicFiltersOperator1 = 0;
+         AssignAttri("", false, "AV18DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV18DynamicFiltersOperator1), 4, 0));
+         AV197cPlanPagoDocumentadoFolio1 = "";
+         AssignAttri("", false, "AV197cPlanPagoDocumentadoFolio1", AV197cPlanPagoDocumentadoFolio1);
+         /* Execute user subroutine: 'INITIALIZEDYNAMICFILTERS2' */
+         S212 ();
+         if (returnInSub) return;
+         if ( AV11GridState.gxTpr_Dynamicfilters.Count >= 1 )
+         {
+            AV13GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV11GridState.gxTpr_Dynamicfilters.Item(1));
+            AV17DynamicFiltersSelector1 = AV13GridStateDynamicFilter.gxTpr_Selected;
+            AssignAttri("", false, "AV17DynamicFiltersSelector1", AV17DynamicFiltersSelector1);
+            AV18DynamicFiltersOperator1 = AV13GridStateDynamicFilter.gxTpr_Operator;
+            AssignAttri("", false, "AV18DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV18DynamicFiltersOperator1), 4, 0));
+            if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
+            {
+               AV197cPlanPagoDocumentadoFolio1 = AV13GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV197cPlanPagoDocumentadoFolio1", AV197cPlanPagoDocumentadoFolio1);
+            }
+            else if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "CUENTACORRIENTEFECHA") == 0 )
+            {
+               AV91CuentaCorrienteFecha1 = context.localUtil.CToD( AV13GridStateDynamicFilter.gxTpr_Value, 2);
+               AssignAttri("", false, "AV91CuentaCorrienteFecha1", context.localUtil.Format(AV91CuentaCorrienteFecha1, "99/99/99"));
+               AV92CuentaCorrienteFecha_To1 = context.localUtil.CToD( AV13GridStateDynamicFilter.gxTpr_Valueto, 2);
+               AssignAttri("", false, "AV92CuentaCorrienteFecha_To1", context.localUtil.Format(AV92CuentaCorrienteFecha_To1, "99/99/99"));
+            }
+            else if ( StringUtil.StrCmp(AV17DynamicFiltersSelector1, "MONEDAORIGEN") == 0 )
+            {
+               AV90MonedaOrigen1 = AV13GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV90MonedaOrigen1", AV90MonedaOrigen1);
+            }
+            if ( AV11GridState.gxTpr_Dynamicfilters.Count >= 2 )
+            {
+               AV20DynamicFiltersEnabled2 = true;
+               AssignAttri("", false, "AV20DynamicFiltersEnabled2", AV20DynamicFiltersEnabled2);
+               imgAdddynamicfilters1_Visible = 0;
+               AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters1_Visible), 5, 0), true);
+               imgRemovedynamicfilters1_Visible = 1;
+               AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters1_Visible), 5, 0), true);
+               AV13GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV11GridState.gxTpr_Dynamicfilters.Item(2));
+               AV21DynamicFiltersSelector2 = AV13GridStateDynamicFilter.gxTpr_Selected;
+               AssignAttri("", false, "AV21DynamicFiltersSelector2", AV21DynamicFiltersSelector2);
+               AV22DynamicFiltersOperator2 = AV13GridStateDynamicFilter.gxTpr_Operator;
+               AssignAttri("", false, "AV22DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV22DynamicFiltersOperator2), 4, 0));
+               if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
+               {
+                  AV198cPlanPagoDocumentadoFolio2 = AV13GridStateDynamicFilter.gxTpr_Value;
+                  AssignAttri("", false, "AV198cPlanPagoDocumentadoFolio2", AV198cPlanPagoDocumentadoFolio2);
+               }
+               else if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CUENTACORRIENTEFECHA") == 0 )
+               {
+                  AV95CuentaCorrienteFecha2 = context.localUtil.CToD( AV13GridStateDynamicFilter.gxTpr_Value, 2);
+                  AssignAttri("", false, "AV95CuentaCorrienteFecha2", context.localUtil.Format(AV95CuentaCorrienteFecha2, "99/99/99"));
+                  AV96CuentaCorrienteFecha_To2 = context.localUtil.CToD( AV13GridStateDynamicFilter.gxTpr_Valueto, 2);
+                  AssignAttri("", false, "AV96CuentaCorrienteFecha_To2", context.localUtil.Format(AV96CuentaCorrienteFecha_To2, "99/99/99"));
+               }
+               else if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "MONEDAORIGEN") == 0 )
+               {
+                  AV94MonedaOrigen2 = AV13GridStateDynamicFilter.gxTpr_Value;
+                  AssignAttri("", false, "AV94MonedaOrigen2", AV94MonedaOrigen2);
+               }
+               if ( AV11GridState.gxTpr_Dynamicfilters.Count >= 3 )
+               {
+                  AV24DynamicFiltersEnabled3 = true;
+                  AssignAttri("", false, "AV24DynamicFiltersEnabled3", AV24DynamicFiltersEnabled3);
+                  imgAdddynamicfilters2_Visible = 0;
+                  AssignProp("", false, imgAdddynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters2_Visible), 5, 0), true);
+                  AV13GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV11GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV25DynamicFiltersSelector3 = AV13GridStateDynamicFilter.gxTpr_Selected;
+                  AssignAttri("", false, "AV25DynamicFiltersSelector3", AV25DynamicFiltersSelector3);
+                  AV26DynamicFiltersOperator3 = AV13GridStateDynamicFilter.gxTpr_Operator;
+                  AssignAttri("", false, "AV26DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV26DynamicFiltersOperator3), 4, 0));
+                  if ( StringUtil.StrCmp(AV25DynamicFiltersSelector3, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
+                  {
+                     AV199cPlanPagoDocumentadoFolio3 = AV13GridStateDynamicFilter.gxTpr_Value;
+                     AssignAttri("", false, "AV199cPlanPagoDocumentadoFolio3", AV199cPlanPagoDocumentadoFolio3);
+                  }
+                  else if ( StringUtil.StrCmp(AV25DynamicFiltersSelector3, "CUENTACORRIENTEFECHA") == 0 )
+                  {
+                     AV99CuentaCorrienteFecha3 = context.localUtil.CToD( AV13GridStateDynamicFilter.gxTpr_Value, 2);
+                     AssignAttri("", false, "AV99CuentaCorrienteFecha3", context.localUtil.Format(AV99CuentaCorrienteFecha3, "99/99/99"));
+                     AV100CuentaCorrienteFecha_To3 = context.localUtil.CToD( AV13GridStateDynamicFilter.gxTpr_Valueto, 2);
+                     AssignAttri("", false, "AV100CuentaCorrienteFecha_To3", context.localUtil.Format(AV100CuentaCorrienteFecha_To3, "99/99/99"));
+                  }
+                  else if ( StringUtil.StrCmp(AV25DynamicFiltersSelector3, "MONEDAORIGEN") == 0 )
+                  {
+                     AV98MonedaOrigen3 = AV13GridStateDynamicFilter.gxTpr_Value;
+                     AssignAttri("", false, "AV98MonedaOrigen3", AV98MonedaOrigen3);
+                  }
+                  /* Execute user subroutine: 'ENABLEDYNAMICFILTERS3' */
+                  S142 ();
+                  if (returnInSub) return;
+               }
+               /* Execute user subroutine: 'ENABLEDYNAMICFILTERS2' */
+               S132 ();
+               if (returnInSub) return;
+            }
+         }
+         /* Execute user subroutine: 'ENABLEDYNAMICFILTERS1' */
+         S122 ();
+         if (returnInSub) return;
+      }
+
       protected void S142( )
       {
          // Every third-filter input and the operator combo are hidden first, then only the one

@@ -5,28 +5,16 @@ namespace GeneXus.Programs {
    using System;
    using System.Web.SessionState;
    using GeneXus.Application;
-   using GeneXus.Configuration;
    using GeneXus.Http;
-   using GeneXus.Http.Client;
    using GeneXus.Utils;
    using GeneXus.Encryption;
-   using GeneXus.Cache;
-   using GeneXus.XML;
-   using GeneXus.Security;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Search;
-   using GeneXus.Mime;
    using System.Web.Services.Protocols;
-   using ExcelWriting;
-   using ExcelWriting.API;
-   using OfficeOpenXmlWriter;
    using System.Xml.Serialization;
-   using GeneXus.Services;
    using System.ServiceModel;
    using GeneXus.Programs;
-   using GAMWrapper;
 	
 using System.Xml.Serialization;
 using GeneXus.Http.Server;
@@ -347,6 +335,72 @@ public partial class comisiones : GXDataArea, System.Web.SessionState.IRequiresS
       // The grid name is the base for per-row control names such as the row-suffixed names built
       // in init_web_controls.
       subGrid_Internalname = "GRID";
+   }
+
+   /// <summary>
+   /// The internal names, then the captions and the settings of the user controls: the broker panel,
+   /// the manage-filters menu, the pagination bar (first, previous, page numbers, next, last and rows
+   /// per page), the column-title menu (sort, text and range filters, the Debe/Haber list) and the
+   /// columns selector.
+   /// </summary>
+   protected void initialize_properties( )
+   {
+      init_default_properties( ) ;
+      Form.Caption = "Comisiones";
+      lblTxtscript_Caption = "";
+      lblJsdynamicfilters_Caption = "";
+      Dvpanel_tableinfocorredor_Width = "100%";
+      Dvpanel_tableinfocorredor_Autowidth = false;
+      Dvpanel_tableinfocorredor_Autoheight = true;
+      Dvpanel_tableinfocorredor_Cls = "PanelCard_GrayTitle";
+      Dvpanel_tableinfocorredor_Title = "Información del corredor";
+      Dvpanel_tableinfocorredor_Collapsible = true;
+      Dvpanel_tableinfocorredor_Collapsed = false;
+      Dvpanel_tableinfocorredor_Showcollapseicon = false;
+      Dvpanel_tableinfocorredor_Iconposition = "Right";
+      Dvpanel_tableinfocorredor_Autoscroll = false;
+      Ddo_managefilters_Icontype = "FontIcon";
+      Ddo_managefilters_Icon = "fas fa-filter";
+      Ddo_managefilters_Tooltip = "Administrar filtros";
+      Ddo_managefilters_Cls = "ManageFilters";
+      Gridpaginationbar_Class = "PaginationBar";
+      Gridpaginationbar_Showfirst = true;
+      Gridpaginationbar_Showprevious = true;
+      Gridpaginationbar_Shownext = true;
+      Gridpaginationbar_Showlast = true;
+      Gridpaginationbar_Pagestoshow = 5;
+      Gridpaginationbar_Pagingbuttonsposition = "Right";
+      Gridpaginationbar_Pagingcaptionposition = "Left";
+      Gridpaginationbar_Emptygridclass = "PaginationBarEmptyGrid";
+      Gridpaginationbar_Rowsperpageselector = true;
+      Gridpaginationbar_Rowsperpageselectedvalue = 10;
+      Gridpaginationbar_Rowsperpageoptions = "5:5,10:10,20:20,50:50";
+      Gridpaginationbar_Previous = "Anterior";
+      Gridpaginationbar_Next = "Siguiente";
+      Gridpaginationbar_Caption = "Página <CURRENT_PAGE> de <TOTAL_PAGES>";
+      Gridpaginationbar_Emptygridcaption = "No hay movimientos";
+      Gridpaginationbar_Rowsperpagecaption = "Filas por página";
+      Ddo_grid_Caption = "";
+      Ddo_grid_Gridinternalname = "";
+      Ddo_grid_Columnids = "0:cPlanPagoDocumentadoFolio|1:CuentaCorrienteGlosa|2:CuentaCorrienteFecha|3:MonedaOrigen|4:CuentaCorrienteMonto|5:CuentaCorrienteTipoCambio|6:CuentaCorrienteDebeHaber|7:CuentaCorrienteDebe|8:CuentaCorrienteHaber|9:CuentaCorrienteSaldo|10:CuentaCorrienteComprobantePago";
+      Ddo_grid_Columnssortvalues = "1|2|3|4|5|6|7|8|9|10|11";
+      Ddo_grid_Includesortasc = "T";
+      Ddo_grid_Sortedstatus = "";
+      Ddo_grid_Includefilter = "T|T|T|T|T|T||T|T|T|T";
+      Ddo_grid_Filtertype = "Character|Character|Date|Character|Numeric|Numeric||Numeric|Numeric|Numeric|Character";
+      Ddo_grid_Filterisrange = "||T||T|T||T|T|T|";
+      Ddo_grid_Includedatalist = "||||||T||||";
+      Ddo_grid_Datalisttype = "||||||FixedValues||||";
+      Ddo_grid_Allowmultipleselection = "||||||T||||";
+      Ddo_grid_Datalistfixedvalues = "||||||1:Debe,2:Haber,3:No Aplica||||";
+      Ddo_grid_Datalistproc = "";
+      Ddo_grid_Searchbuttontext = "Filtrar";
+      Ddo_gridcolumnsselector_Caption = "Seleccionar columnas";
+      Ddo_gridcolumnsselector_Tooltip = "Seleccionar columnas";
+      Ddo_gridcolumnsselector_Cls = "ColumnsSelector";
+      Ddo_gridcolumnsselector_Dropdownoptionstype = "GridColumnsSelector";
+      Ddo_gridcolumnsselector_Titlecontrolidtoreplace = "";
+      Ddo_gridcolumnsselector_Updatebuttontext = "Aplicar";
    }
 
 }

@@ -6,27 +6,14 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Metadata;
-using GeneXus.Printer;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Services;
-using GeneXus.Themes;
 using GeneXus.WebControls;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs
 {

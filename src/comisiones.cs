@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
@@ -75,6 +74,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		private int Gridpaginationbar_Rowsperpageselectedvalue ;
 		private int nRC_GXsfl_213 ;
+		private int nGXsfl_213_idx=1 ;
 		private int Gridpaginationbar_Pagestoshow ;
 		private int edtavSdtinfocorredores_corredorid_Enabled ;
 		private int edtavSdtinfocorredores_corredorcodidentificador_Enabled ;
@@ -316,6 +316,7 @@ namespace GeneXus.Programs
 		private String edtavDdo_cuentacorrientefechaauxdate_Jsonclick ;
 		private String edtavDdo_cuentacorrientefechaauxdateto_Internalname ;
 		private String edtavDdo_cuentacorrientefechaauxdateto_Jsonclick ;
+		private String sGXsfl_213_idx="0001" ;
 		private String sEvt ;
 		private String EvtGridId ;
 		private String EvtRowId ;
@@ -586,6 +587,7 @@ namespace GeneXus.Programs
 		private bool n55CuentaCorrienteEntidadPAnio ;
 		private bool n56CuentaCorrienteEntidadPMes ;
 		private bool gxdyncontrolsrefreshing ;
+		private bool bGXsfl_213_Refreshing=false ;
 		private bool AV221Comisionesds_7_dynamicfiltersenabled2 ;
 		private bool AV228Comisionesds_14_dynamicfiltersenabled3 ;
 		private bool returnInSub ;

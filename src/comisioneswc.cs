@@ -6,17 +6,10 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using System.Security;
-using GeneXus.Configuration;
-using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Services;
-using GeneXus.Mail;
-using GeneXus.Data.ADO;
-using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
 	public partial class comisiones : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{

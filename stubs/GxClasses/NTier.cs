@@ -17,7 +17,7 @@ namespace GeneXus.Data.NTier
 	{
 	}
 
-	public interface IFieldGetter
+	public partial interface IFieldGetter
 	{
 		string getVarchar( int id );
 		bool wasNull( int id );
@@ -236,7 +236,7 @@ namespace GeneXus.Data.NTier.ADO
 	}
 
 	/// <summary>A query: its rows are read whole when it runs, so several cursors can be open on one connection.</summary>
-	public class ForEachCursor : Cursor, IFieldGetter
+	public partial class ForEachCursor : Cursor, IFieldGetter
 	{
 		List<object[]> rows = new List<object[]>();
 		int pos;
