@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")"
 db/setup.sh
-for project in stubs/host/host.csproj stubs/reportws/reportws.csproj tests/tests.csproj; do
+for project in stubs/host/host.csproj stubs/reportws/reportws.csproj stubs/signin/signin.csproj tests/tests.csproj; do
 	dotnet build $project -nologo -v q > /tmp/portal-build.log || { cat /tmp/portal-build.log; exit 1; }
 done
 packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
