@@ -11,7 +11,8 @@ setting() { sed -n "s/.*key=\"$1\" value=\"\([^\"]*\)\".*/\1/p" web/web.config; 
 dotnet build stubs/reportws/reportws.csproj -nologo -v q > /tmp/portal-reportws-build.log || { cat /tmp/portal-reportws-build.log; exit 1; }
 nohup mono web/bin/reportws.exe "$(setting ws_rpt_comisiones.Port)" "$(setting ws_rpt_comisiones.Username)" "$(setting ws_rpt_comisiones.Password)" > /tmp/portal-reportws.log 2>&1 &
 echo "Report stand-in: http://127.0.0.1:$(setting ws_rpt_comisiones.Port)/ (pid $!, output in /tmp/portal-reportws.log)"
-for project in src/PortalCorredores.csproj stubs/host/host.csproj; do
+# The web application, the host stand-in and the portal's sign-in stand-in (it takes the broker and goes on to comisiones.aspx).
+for project in src/PortalCorredores.csproj stubs/host/host.csproj stubs/signin/signin.csproj; do
 	dotnet build $project -nologo -v q > /tmp/portal-build.log || { cat /tmp/portal-build.log; exit 1; }
 done
 nohup mono web/bin/host.exe $port > /tmp/portal-host.log 2>&1 &
@@ -21,3 +22,4 @@ until grep -q listening /tmp/portal-host.log; do
 	sleep 1
 done
 echo "Web application: http://127.0.0.1:$port/ (host PID $pid, log /tmp/portal-host.log; stop it with: kill $pid)"
+echo "Sign-in: http://127.0.0.1:$port/signin.aspx (then the commissions page, comisiones.aspx)"
