@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using System.Xml.Serialization;
 using System.Web.UI;
 using GeneXus.Http;
+using GeneXus.Http.Client;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlTypes;

@@ -6,6 +6,7 @@ namespace GeneXus.Programs {
    using System.Web.SessionState;
    using GeneXus.Application;
    using GeneXus.Http;
+   using GeneXus.Http.Client;
    using GeneXus.Utils;
    using GeneXus.Encryption;
    using GeneXus.Data;

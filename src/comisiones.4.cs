@@ -12,6 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Http;
+using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;

@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using System.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;
+using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
