@@ -700,7 +700,6 @@ namespace GeneXus.Programs {
 
       protected void initialize_formulas( )
       {
-         /* GeneXus formulas. */
          Gx_date = DateTimeUtil.Today( context);
          AV256Pgmname = "comisiones";
          context.Gx_err = 0;
