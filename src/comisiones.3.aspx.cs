@@ -100,6 +100,55 @@ namespace GeneXus.Programs {
          subgrid_firstpage( ) ;
       }
 
+      /// <summary>
+      /// The grid state is saved first, so the export sees the filters as posted; the browser is
+      /// then sent to the file, which the web root serves.
+      /// </summary>
+      protected void E192D2( )
+      {
+         /* 'DoExport' Routine */
+         returnInSub = false;
+         /* Execute user subroutine: 'SAVEGRIDSTATE' */
+         S222 ();
+         if (returnInSub) return;
+         new comisionesexport(context ).execute( out  AV30ExcelFilename, out  AV31ErrorMessage) ;
+         if ( StringUtil.StrCmp(AV30ExcelFilename, "") != 0 )
+         {
+            context.wjLoc = AV30ExcelFilename;
+         }
+         else
+         {
+            GX_msglist.addItem(AV31ErrorMessage, 1, "");
+         }
+      }
+
+      /// <summary>
+      /// Month and year 0 ("Seleccione") are none. The report's PDF is shown in a frame onto its data.
+      /// </summary>
+      protected void E202D2( )
+      {
+         /* 'DoImprimirInforme' Routine */
+         if ( ( AV201PeriodoMes == 0 ) || ( AV200PeriodoAnyo == 0 ) )
+         {
+            GX_msglist.addItem("Seleccione el mes y el año del informe", 1, "");
+         }
+         else
+         {
+            new prcrptcomisiones(context ).execute(  AV129CorredorId,  AV200PeriodoAnyo,  AV201PeriodoMes, out  AV203base64) ;
+            if ( String.IsNullOrEmpty(StringUtil.RTrim( AV203base64)) )
+            {
+               GX_msglist.addItem("No se obtuvo el informe del período", 1, "");
+            }
+            else
+            {
+               AV205url_doc = "data:application/pdf;base64," + AV203base64;
+               AV204script = "<iframe src=\"" + AV205url_doc + "\" width=\"100%\" height=\"600\"></iframe>";
+               lblTxtscript_Caption = AV204script;
+               AssignProp("", false, lblTxtscript_Internalname, "Caption", lblTxtscript_Caption, true);
+            }
+         }
+      }
+
       protected void E212D2( )
       {
          /* 'AddDynamicFilters1' Routine */

@@ -126,6 +126,16 @@ namespace GeneXus.Programs
 						/* Execute user event: 'RemoveDynamicFilters3' */
 						E182D2 ();
 					}
+					else if ( StringUtil.StrCmp(sEvt, "'DOEXPORT'") == 0 )
+					{
+						/* Execute user event: 'DoExport' */
+						E192D2 ();
+					}
+					else if ( StringUtil.StrCmp(sEvt, "'DOIMPRIMIRINFORME'") == 0 )
+					{
+						/* Execute user event: 'DoImprimirInforme' */
+						E202D2 ();
+					}
 					else if ( StringUtil.StrCmp(sEvt, "'ADDDYNAMICFILTERS1'") == 0 )
 					{
 						/* Execute user event: 'AddDynamicFilters1' */

@@ -45,6 +45,9 @@ namespace PortalCorredores.Tests
 		CookieContainer cookies = new CookieContainer();
 		public int Status;
 		public string Body;
+		/// <summary>The body as it came (a download), and the address it came from after redirects.</summary>
+		public byte[] Data;
+		public Uri Address;
 		public WebHeaderCollection Headers;
 
 		public WebClientSession Get( string path )
@@ -80,11 +83,14 @@ namespace PortalCorredores.Tests
 				response = (HttpWebResponse)e.Response;
 			}
 			using ( response )
-			using ( StreamReader reader = new StreamReader(response.GetResponseStream()) )
+			using ( MemoryStream data = new MemoryStream() )
 			{
+				response.GetResponseStream().CopyTo(data);
 				Status = (int)response.StatusCode;
 				Headers = response.Headers;
-				Body = reader.ReadToEnd();
+				Address = response.ResponseUri;
+				Data = data.ToArray();
+				Body = Encoding.UTF8.GetString(Data);
 			}
 			return this;
 		}
