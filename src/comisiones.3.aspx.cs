@@ -55,6 +55,146 @@ namespace GeneXus.Programs {
          subgrid_firstpage( ) ;
       }
 
+      /// <summary>
+      /// A column title's menu: a sort by the column's sort value (posted in Selectedvalue_get), or
+      /// the column's filter from the typed text, the range's end and the chosen values.
+      /// </summary>
+      protected void E132D2( )
+      {
+         /* Ddo_grid_Onoptionclicked Routine */
+         if ( ( StringUtil.StrCmp(Ddo_grid_Activeeventkey, "<#OrderASC#>") == 0 ) || ( StringUtil.StrCmp(Ddo_grid_Activeeventkey, "<#OrderDSC#>") == 0 ) )
+         {
+            AV14OrderedBy = (short)(NumberUtil.Val( Ddo_grid_Selectedvalue_get, "."));
+            AssignAttri("", false, "AV14OrderedBy", StringUtil.LTrimStr( (decimal)(AV14OrderedBy), 4, 0));
+            AV15OrderedDsc = ((StringUtil.StrCmp(Ddo_grid_Activeeventkey, "<#OrderDSC#>")==0) ? true : false);
+            AssignAttri("", false, "AV15OrderedDsc", AV15OrderedDsc);
+            subgrid_firstpage( ) ;
+         }
+         else if ( StringUtil.StrCmp(Ddo_grid_Activeeventkey, "<#Filter#>") == 0 )
+         {
+            if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "cPlanPagoDocumentadoFolio") == 0 )
+            {
+               AV133TFcPlanPagoDocumentadoFolio = Ddo_grid_Filteredtext_get;
+               AssignAttri("", false, "AV133TFcPlanPagoDocumentadoFolio", AV133TFcPlanPagoDocumentadoFolio);
+               AV134TFcPlanPagoDocumentadoFolio_Sel = Ddo_grid_Selectedvalue_get;
+               AssignAttri("", false, "AV134TFcPlanPagoDocumentadoFolio_Sel", AV134TFcPlanPagoDocumentadoFolio_Sel);
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteGlosa") == 0 )
+            {
+               AV63TFCuentaCorrienteGlosa = Ddo_grid_Filteredtext_get;
+               AssignAttri("", false, "AV63TFCuentaCorrienteGlosa", AV63TFCuentaCorrienteGlosa);
+               AV64TFCuentaCorrienteGlosa_Sel = Ddo_grid_Selectedvalue_get;
+               AssignAttri("", false, "AV64TFCuentaCorrienteGlosa_Sel", AV64TFCuentaCorrienteGlosa_Sel);
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteFecha") == 0 )
+            {
+               AV67TFCuentaCorrienteFecha = context.localUtil.CToD( Ddo_grid_Filteredtext_get, 2);
+               AssignAttri("", false, "AV67TFCuentaCorrienteFecha", context.localUtil.Format(AV67TFCuentaCorrienteFecha, "99/99/99"));
+               AV68TFCuentaCorrienteFecha_To = context.localUtil.CToD( Ddo_grid_Filteredtextto_get, 2);
+               AssignAttri("", false, "AV68TFCuentaCorrienteFecha_To", context.localUtil.Format(AV68TFCuentaCorrienteFecha_To, "99/99/99"));
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "MonedaOrigen") == 0 )
+            {
+               AV73TFMonedaOrigen = Ddo_grid_Filteredtext_get;
+               AssignAttri("", false, "AV73TFMonedaOrigen", AV73TFMonedaOrigen);
+               AV74TFMonedaOrigen_Sel = Ddo_grid_Selectedvalue_get;
+               AssignAttri("", false, "AV74TFMonedaOrigen_Sel", AV74TFMonedaOrigen_Sel);
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteMonto") == 0 )
+            {
+               AV102TFCuentaCorrienteMonto = NumberUtil.Val( Ddo_grid_Filteredtext_get, ".");
+               AssignAttri("", false, "AV102TFCuentaCorrienteMonto", StringUtil.LTrimStr( AV102TFCuentaCorrienteMonto, 15, 2));
+               AV103TFCuentaCorrienteMonto_To = NumberUtil.Val( Ddo_grid_Filteredtextto_get, ".");
+               AssignAttri("", false, "AV103TFCuentaCorrienteMonto_To", StringUtil.LTrimStr( AV103TFCuentaCorrienteMonto_To, 15, 2));
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteTipoCambio") == 0 )
+            {
+               AV106TFCuentaCorrienteTipoCambio = NumberUtil.Val( Ddo_grid_Filteredtext_get, ".");
+               AssignAttri("", false, "AV106TFCuentaCorrienteTipoCambio", StringUtil.LTrimStr( AV106TFCuentaCorrienteTipoCambio, 15, 2));
+               AV107TFCuentaCorrienteTipoCambio_To = NumberUtil.Val( Ddo_grid_Filteredtextto_get, ".");
+               AssignAttri("", false, "AV107TFCuentaCorrienteTipoCambio_To", StringUtil.LTrimStr( AV107TFCuentaCorrienteTipoCambio_To, 15, 2));
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteDebeHaber") == 0 )
+            {
+               AV110TFCuentaCorrienteDebeHaber_SelsJson = Ddo_grid_Selectedvalue_get;
+               AssignAttri("", false, "AV110TFCuentaCorrienteDebeHaber_SelsJson", AV110TFCuentaCorrienteDebeHaber_SelsJson);
+               AV111TFCuentaCorrienteDebeHaber_Sels.FromJSonString(AV110TFCuentaCorrienteDebeHaber_SelsJson, null);
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteDebe") == 0 )
+            {
+               AV114TFCuentaCorrienteDebe = NumberUtil.Val( Ddo_grid_Filteredtext_get, ".");
+               AssignAttri("", false, "AV114TFCuentaCorrienteDebe", StringUtil.LTrimStr( AV114TFCuentaCorrienteDebe, 15, 2));
+               AV115TFCuentaCorrienteDebe_To = NumberUtil.Val( Ddo_grid_Filteredtextto_get, ".");
+               AssignAttri("", false, "AV115TFCuentaCorrienteDebe_To", StringUtil.LTrimStr( AV115TFCuentaCorrienteDebe_To, 15, 2));
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteHaber") == 0 )
+            {
+               AV118TFCuentaCorrienteHaber = NumberUtil.Val( Ddo_grid_Filteredtext_get, ".");
+               AssignAttri("", false, "AV118TFCuentaCorrienteHaber", StringUtil.LTrimStr( AV118TFCuentaCorrienteHaber, 15, 2));
+               AV119TFCuentaCorrienteHaber_To = NumberUtil.Val( Ddo_grid_Filteredtextto_get, ".");
+               AssignAttri("", false, "AV119TFCuentaCorrienteHaber_To", StringUtil.LTrimStr( AV119TFCuentaCorrienteHaber_To, 15, 2));
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteSaldo") == 0 )
+            {
+               AV122TFCuentaCorrienteSaldo = NumberUtil.Val( Ddo_grid_Filteredtext_get, ".");
+               AssignAttri("", false, "AV122TFCuentaCorrienteSaldo", StringUtil.LTrimStr( AV122TFCuentaCorrienteSaldo, 15, 2));
+               AV123TFCuentaCorrienteSaldo_To = NumberUtil.Val( Ddo_grid_Filteredtextto_get, ".");
+               AssignAttri("", false, "AV123TFCuentaCorrienteSaldo_To", StringUtil.LTrimStr( AV123TFCuentaCorrienteSaldo_To, 15, 2));
+            }
+            else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "CuentaCorrienteComprobantePago") == 0 )
+            {
+               AV126TFCuentaCorrienteComprobantePago = Ddo_grid_Filteredtext_get;
+               AssignAttri("", false, "AV126TFCuentaCorrienteComprobantePago", AV126TFCuentaCorrienteComprobantePago);
+               AV127TFCuentaCorrienteComprobantePago_Sel = Ddo_grid_Selectedvalue_get;
+               AssignAttri("", false, "AV127TFCuentaCorrienteComprobantePago_Sel", AV127TFCuentaCorrienteComprobantePago_Sel);
+            }
+            subgrid_firstpage( ) ;
+         }
+      }
+
+      /// <summary>
+      /// The columns the user chose (the selector's JSON) are kept for the user, where Refresh and
+      /// the export read them.
+      /// </summary>
+      protected void E142D2( )
+      {
+         /* Ddo_gridcolumnsselector_Oncolumnschanged Routine */
+         AV32ColumnsSelectorXML = Ddo_gridcolumnsselector_Columnsselectorvalues;
+         AV44ColumnsSelector.FromJSonString(AV32ColumnsSelectorXML, null);
+         AV51Session.Set("comisionesColumnsSelector", AV44ColumnsSelector.ToXml(false, true, "WWPColumnsSelector", "PortalCorredores"));
+      }
+
+      /// <summary>
+      /// The manage-filters menu: "clean filters", or one of the saved filters S112 listed (keyed by
+      /// its title), whose grid state replaces the page's.
+      /// </summary>
+      protected void E152D2( )
+      {
+         /* Ddo_managefilters_Onoptionclicked Routine */
+         returnInSub = false;
+         if ( StringUtil.StrCmp(Ddo_managefilters_Activeeventkey, "<#Clean#>") == 0 )
+         {
+            /* Execute user subroutine: 'CLEANFILTERS' */
+            S262 ();
+            if (returnInSub) return;
+            subgrid_firstpage( ) ;
+         }
+         else
+         {
+            GXt_char2 = AV53ManageFiltersXml;
+            new GeneXus.Programs.wwpbaseobjects.wwp_managefiltersgetfilter(context ).execute(  "comisionesFilters",  Ddo_managefilters_Activeeventkey, out  GXt_char2) ;
+            AV53ManageFiltersXml = GXt_char2;
+            /* Execute user subroutine: 'CLEANFILTERS' */
+            S262 ();
+            if (returnInSub) return;
+            AV51Session.Set(AV256Pgmname+"GridState", AV53ManageFiltersXml);
+            /* Execute user subroutine: 'LOADGRIDSTATE' */
+            S162 ();
+            if (returnInSub) return;
+            subgrid_firstpage( ) ;
+         }
+      }
+
       protected void E162D2( )
       {
          /* 'RemoveDynamicFilters1' Routine */
@@ -221,6 +361,12 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          /* Execute user subroutine: 'UPDATEDYNAMICFILTERSOPERATORS' */
          S192 ();
+         if (returnInSub) return;
+         /* Execute user subroutine: 'SETDDOSORTEDSTATUS' */
+         S152 ();
+         if (returnInSub) return;
+         /* Execute user subroutine: 'SETDDOFILTERVALUES' */
+         S202 ();
          if (returnInSub) return;
          if ( StringUtil.StrCmp(AV51Session.Get("comisionesColumnsSelector"), "") != 0 )
          {
@@ -945,6 +1091,29 @@ namespace GeneXus.Programs {
          AV11GridState.gxTpr_Dynamicfilters.Clear();
          S222( ) ;
          if (returnInSub) return;
+      }
+
+      protected void S152( )
+      {
+         /* 'SETDDOSORTEDSTATUS' Routine */
+         Ddo_grid_Sortedstatus = StringUtil.Trim( StringUtil.Str( (decimal)(AV14OrderedBy), 4, 0))+":"+(AV15OrderedDsc ? "DSC" : "ASC");
+         ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "SortedStatus", Ddo_grid_Sortedstatus);
+      }
+
+      /// <summary>
+      /// The title filters in force, for the column-title menu to show: one value a column in the
+      /// columns' order, separated by "|" (the text or the range's start, the range's end, the
+      /// chosen values); an empty date or a zero number shows as nothing.
+      /// </summary>
+      protected void S202( )
+      {
+         /* 'SETDDOFILTERVALUES' Routine */
+         Ddo_grid_Filteredtext_set = AV133TFcPlanPagoDocumentadoFolio+"|"+AV63TFCuentaCorrienteGlosa+"|"+((DateTime.MinValue==AV67TFCuentaCorrienteFecha) ? "" : context.localUtil.Format(AV67TFCuentaCorrienteFecha, "99/99/99"))+"|"+AV73TFMonedaOrigen+"|"+((Convert.ToDecimal(0)==AV102TFCuentaCorrienteMonto) ? "" : StringUtil.LTrimStr( AV102TFCuentaCorrienteMonto, 15, 2))+"|"+((Convert.ToDecimal(0)==AV106TFCuentaCorrienteTipoCambio) ? "" : StringUtil.LTrimStr( AV106TFCuentaCorrienteTipoCambio, 15, 2))+"||"+((Convert.ToDecimal(0)==AV114TFCuentaCorrienteDebe) ? "" : StringUtil.LTrimStr( AV114TFCuentaCorrienteDebe, 15, 2))+"|"+((Convert.ToDecimal(0)==AV118TFCuentaCorrienteHaber) ? "" : StringUtil.LTrimStr( AV118TFCuentaCorrienteHaber, 15, 2))+"|"+((Convert.ToDecimal(0)==AV122TFCuentaCorrienteSaldo) ? "" : StringUtil.LTrimStr( AV122TFCuentaCorrienteSaldo, 15, 2))+"|"+AV126TFCuentaCorrienteComprobantePago;
+         ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "FilteredText_set", Ddo_grid_Filteredtext_set);
+         Ddo_grid_Filteredtextto_set = "||"+((DateTime.MinValue==AV68TFCuentaCorrienteFecha_To) ? "" : context.localUtil.Format(AV68TFCuentaCorrienteFecha_To, "99/99/99"))+"||"+((Convert.ToDecimal(0)==AV103TFCuentaCorrienteMonto_To) ? "" : StringUtil.LTrimStr( AV103TFCuentaCorrienteMonto_To, 15, 2))+"|"+((Convert.ToDecimal(0)==AV107TFCuentaCorrienteTipoCambio_To) ? "" : StringUtil.LTrimStr( AV107TFCuentaCorrienteTipoCambio_To, 15, 2))+"||"+((Convert.ToDecimal(0)==AV115TFCuentaCorrienteDebe_To) ? "" : StringUtil.LTrimStr( AV115TFCuentaCorrienteDebe_To, 15, 2))+"|"+((Convert.ToDecimal(0)==AV119TFCuentaCorrienteHaber_To) ? "" : StringUtil.LTrimStr( AV119TFCuentaCorrienteHaber_To, 15, 2))+"|"+((Convert.ToDecimal(0)==AV123TFCuentaCorrienteSaldo_To) ? "" : StringUtil.LTrimStr( AV123TFCuentaCorrienteSaldo_To, 15, 2))+"|";
+         ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "FilteredTextTo_set", Ddo_grid_Filteredtextto_set);
+         Ddo_grid_Selectedvalue_set = AV134TFcPlanPagoDocumentadoFolio_Sel+"|"+AV64TFCuentaCorrienteGlosa_Sel+"||"+AV74TFMonedaOrigen_Sel+"|||"+((AV111TFCuentaCorrienteDebeHaber_Sels.Count==0) ? "" : AV111TFCuentaCorrienteDebeHaber_Sels.ToJSonString())+"||||"+AV127TFCuentaCorrienteComprobantePago_Sel;
+         ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "SelectedValue_set", Ddo_grid_Selectedvalue_set);
       }
 
       protected void S162( )

@@ -111,6 +111,21 @@ namespace GeneXus.Programs
 						/* Execute user event: Gridpaginationbar.Changerowsperpage */
 						E122D2 ();
 					}
+					else if ( StringUtil.StrCmp(sEvt, "DDO_GRID.ONOPTIONCLICKED") == 0 )
+					{
+						/* Execute user event: Ddo_grid.Onoptionclicked */
+						E132D2 ();
+					}
+					else if ( StringUtil.StrCmp(sEvt, "DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED") == 0 )
+					{
+						/* Execute user event: Ddo_gridcolumnsselector.Oncolumnschanged */
+						E142D2 ();
+					}
+					else if ( StringUtil.StrCmp(sEvt, "DDO_MANAGEFILTERS.ONOPTIONCLICKED") == 0 )
+					{
+						/* Execute user event: Ddo_managefilters.Onoptionclicked */
+						E152D2 ();
+					}
 					else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS1'") == 0 )
 					{
 						/* Execute user event: 'RemoveDynamicFilters1' */

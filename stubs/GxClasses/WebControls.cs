@@ -116,7 +116,7 @@ namespace GeneXus.WebControls
 			rows.Add(row);
 		}
 
-		/// <summary>The table: a title row, then the rows, each with the cells of the visible columns.</summary>
+		/// <summary>The table: a title row (each title with its column's index), then the rows, each with the cells of the visible columns.</summary>
 		public string ToHtml( )
 		{
 			string value;
@@ -124,7 +124,7 @@ namespace GeneXus.WebControls
 			h.Append("<table id=\"" + Enc(properties.TryGetValue("GridName", out value) ? value.ToUpperInvariant() : "") + "\" class=\"" + Enc(properties.TryGetValue("Class", out value) ? value : "") + "\"><thead><tr>");
 			List<int> visible = Enumerable.Range(0, columns.Count).Where(i => Prop(columns[i], "Visible") != "0").ToList();
 			foreach ( int i in visible )
-				h.Append("<th>" + Enc(Prop(columns[i], "Title")) + "</th>");
+				h.Append("<th data-col=\"" + i + "\">" + Enc(Prop(columns[i], "Title")) + "</th>");
 			h.Append("</tr></thead><tbody>");
 			foreach ( GXWebRow row in rows )
 			{
@@ -149,7 +149,7 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>A user control: its properties, drawn as plain HTML by its type.</summary>
-	public class GXUserControl
+	public partial class GXUserControl
 	{
 		Dictionary<string, object> properties = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
@@ -174,6 +174,15 @@ namespace GeneXus.WebControls
 					break;
 				case "dvelop.dvpaginationbar":
 					RenderPaginationBar(h, internalName);
+					break;
+				case "dvelop.gxbootstrap.ddogridtitlesettingsm":
+					RenderTitleMenus((GxContext)context, h, internalName);
+					break;
+				case "dvelop.gxbootstrap.ddogridcolumnsselector":
+					RenderColumnsSelector((GxContext)context, h, internalName);
+					break;
+				case "dvelop.gxbootstrap.ddoregular":
+					RenderMenu(h, internalName);
 					break;
 				default:
 					h.Append("<div id=\"" + Enc(containerName) + "\"></div>");

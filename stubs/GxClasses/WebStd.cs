@@ -1,7 +1,9 @@
 // Stand-in for the generated HTML helpers of the web panels: plain server-rendered HTML. A control
 // that raises an event carries data-evt (and data-field/data-value for a field the event posts);
-// gxEvt, the page's only script, puts them in the form and submits it. An invisible control is
-// drawn hidden, so its value is posted all the same.
+// gxEvt, the page's only script, puts them in the form and submits it; inside a menu (data-menu) it
+// first copies each data-to element's value into the form field it names: an input's text, or the
+// JSON of the checked boxes in it (a list of their values, or the data-json columns selector with
+// each column's Isvisible). An invisible control is drawn hidden, so its value is posted all the same.
 using System.Collections;
 using System.Linq;
 using System.Text;
@@ -13,12 +15,19 @@ namespace GeneXus.Programs
 {
 	public static class GxWebStd
 	{
-		const string Script = "function gxEvt(c){var f=document.forms[0];f.elements['_EventName'].value=c.getAttribute('data-evt');"
-			+ "var n=c.getAttribute('data-field');if(n)f.elements[n].value=c.getAttribute('data-value');f.submit();}";
+		const string Script = "function gxEvt(c){var f=document.forms[0],m=c.closest('[data-menu]');f.elements['_EventName'].value=c.getAttribute('data-evt');"
+			+ "if(m)m.querySelectorAll('[data-to]').forEach(function(e){f.elements[e.getAttribute('data-to')].value=gxVal(e);});"
+			+ "var n=c.getAttribute('data-field');if(n)f.elements[n].value=c.getAttribute('data-value');f.submit();}"
+			+ "function gxVal(e){if(e.tagName=='INPUT')return e.value;var b=[].slice.call(e.querySelectorAll('input')),j=JSON.parse(e.getAttribute('data-json')||'0');"
+			+ "if(j){b.forEach(function(x,k){j.Columns[k].Isvisible=x.checked;});return JSON.stringify(j);}"
+			+ "return JSON.stringify(b.filter(function(x){return x.checked;}).map(function(x){return x.value;}));}";
 		const string Css = "body{font-family:sans-serif;font-size:14px;margin:16px}.Invisible{display:none}table{border-collapse:collapse}"
 			+ "#GRID th,#GRID td{border:1px solid #ccc;padding:3px 6px}#GRID th{background:#eee}td{padding:2px 4px;vertical-align:middle}"
 			+ ".ErrorViewer{color:#b00}.PanelCard_GrayTitle{font-weight:bold;margin-top:12px}.CurrentPage{font-weight:bold}"
-			+ "fieldset{margin:8px 0}label{margin-right:4px}.TextBlockTitleWWP{font-size:20px;font-weight:bold}.FieldRow label{display:inline-block;min-width:150px}";
+			+ "fieldset{margin:8px 0}label{margin-right:4px}.TextBlockTitleWWP{font-size:20px;font-weight:bold}.FieldRow label{display:inline-block;min-width:150px}"
+			+ "details{display:inline-block;position:relative}summary{cursor:pointer}details>div{position:absolute;z-index:1;background:#fff;border:1px solid #999;padding:6px;white-space:nowrap;text-align:left;font-weight:normal}"
+			+ "details>div>div{margin:4px 0}details label{display:block}"
+			+ ":not(th)>details>summary{border:1px solid #767676;border-radius:3px;background:#efefef;padding:1px 6px;margin-left:4px}";
 
 		static string Enc( string s )
 		{
