@@ -11,7 +11,7 @@ namespace PortalCorredores.Tests
 {
 	public class ExportTests
 	{
-		static readonly string[] Columns = { "Folio documentación", "Glosa", "Fecha", "Moneda origen", "Monto origen", "Tipo cambio", "$ Debe/Haber", "$ Debe", "$ Haber", "$ Saldo", "Comprobante pago" };
+		internal static readonly string[] Columns = { "Folio documentación", "Glosa", "Fecha", "Moneda origen", "Monto origen", "Tipo cambio", "$ Debe/Haber", "$ Debe", "$ Haber", "$ Saldo", "Comprobante pago" };
 
 		/// <summary>Five movements: folio, glosa, date, currency, amount, Debe/Haber (1 Debe, 2 Haber, 3 No Aplica).</summary>
 		public ExportTests( )
@@ -30,7 +30,7 @@ namespace PortalCorredores.Tests
 		}
 
 		/// <summary>Runs the export with this grid state (and column choice, when given) in the session; the sheet's rows, cells joined by "|".</summary>
-		static string Export( IGxContext context, SdtWWPGridState state, SdtWWPColumnsSelector columns, out string error )
+		internal static string Export( IGxContext context, SdtWWPGridState state, SdtWWPColumnsSelector columns, out string error )
 		{
 			context.GetSession().Set("comisionesGridState", state.ToXml(false, true, "WWPGridState", "PortalCorredores"));
 			if ( columns != null )

@@ -9,7 +9,7 @@ using Xunit;
 namespace PortalCorredores.Tests
 {
 	/// <summary>The commissions page through the host, as a user browses it after signing in.</summary>
-	public class PageTests
+	public partial class PageTests
 	{
 		WebClientSession browser = new WebClientSession();
 		static readonly string[] Usd = { "F-04", "F-08", "F-12" };

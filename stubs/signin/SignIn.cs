@@ -1,7 +1,8 @@
 // Stand-in for the portal's sign-in (a plain handler, web.config maps signin.aspx to it): the
 // broker's id, codes, name, validity dates (day/month/year) and active flag, from its form or from
 // the URL's parameters of the same names, are kept in the web session as the SDTInfoCorredores the
-// commissions page's Start reads, and the browser goes on to comisiones.aspx.
+// commissions page's Start reads (with the user's saved filters of that page, comisionesFilters, when
+// given), and the browser goes on to comisiones.aspx.
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
@@ -27,6 +28,7 @@ namespace SignIn
 					+ Field("CorredorCodigo", "Código", "C-1001") + Field("CorredorNombreCompleto", "Nombre", "Corredora Los Andes")
 					+ Field("CorredorVigenciaDesde", "Vigencia desde", "01/01/2024") + Field("CorredorVigenciaHasta", "Vigencia hasta", "31/12/2026")
 					+ "<tr><td>Activo</td><td><input type=\"checkbox\" name=\"CorredorActivo\" value=\"true\" checked></td></tr>"
+					+ "<tr><td>Filtros guardados (XML)</td><td><textarea name=\"comisionesFilters\" cols=\"60\"></textarea></td></tr>"
 					+ "</table><button type=\"submit\">Ingresar</button></form></body></html>");
 				return;
 			}
@@ -40,6 +42,9 @@ namespace SignIn
 			corredor.gxTpr_Corredorvigenciahasta = context.localUtil.CToD(r["CorredorVigenciaHasta"], 2);
 			corredor.gxTpr_Corredoractivo = StringUtil.StrToBool(r["CorredorActivo"]);
 			context.GetSession().Set("SDTInfoCorredores", corredor.ToJSonString());
+			// The user's saved filters of the commissions page, when given: the store its manage-filters menu lists them from.
+			if ( ! string.IsNullOrEmpty(r["comisionesFilters"]) )
+				context.GetSession().Set("comisionesFilters", r["comisionesFilters"]);
 			http.Response.Redirect("comisiones.aspx", false);
 		}
 
