@@ -37,14 +37,14 @@ namespace PortalCorredores.Tests
 		public void PrintShowsThePdfOfTheBrokerAndPeriodAndWithoutAMonthOnlyAMessage( )
 		{
 			string log = Path.Combine(WebHost.WebRoot, "log", "logtxt.log");
-			long start = File.Exists(log) ? new FileInfo(log).Length : 0;
+			int start = File.Exists(log) ? File.ReadAllText(log).Length : 0;
 			Submit("_EventName", "'DOIMPRIMIRINFORME'", "vPERIODOANYO", "2019");
 			Assert.Contains("Seleccione el mes y el año del informe", WebUtility.HtmlDecode(browser.Body));
-			Assert.True(! File.Exists(log) || ! File.ReadAllText(log).Substring((int)start).Contains("prcRptComisiones"));
+			Assert.True(! File.Exists(log) || ! File.ReadAllText(log).Substring(start).Contains("prcRptComisiones"));
 			Process service = Process.Start(new ProcessStartInfo("mono", Path.Combine(WebHost.WebRoot, "bin", "reportws.exe") + " " + WebSetting("ws_rpt_comisiones.Port") + " " + WebSetting("ws_rpt_comisiones.Username") + " " + WebSetting("ws_rpt_comisiones.Password")) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
 			try
 			{
-				// no line when the port is taken: then the stand-in start.sh runs there answers
+				// its first line: it listens
 				service.StandardOutput.ReadLine();
 				Submit("_EventName", "'DOIMPRIMIRINFORME'", "vPERIODOMES", "5", "vPERIODOANYO", "2019");
 			}

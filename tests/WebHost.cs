@@ -1,18 +1,34 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace PortalCorredores.Tests
 {
-	/// <summary>The web application as a user reaches it: the host stand-in on web/, started once for the test run.</summary>
+	/// <summary>The web application as a user reaches it: the host stand-in on a web root of the tests' own, started once for the test run.</summary>
 	static class WebHost
 	{
 		static Process process;
 		static int port;
-		public static string WebRoot = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "web"));
+		public static string WebRoot = Prepare(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "web"));
+
+		/// <summary>A copy of web/bin, and web/web.config with the settings of tests/App.config (the tests' database, their report stand-in's port).</summary>
+		static string Prepare( string root )
+		{
+			string web = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "web"));
+			Directory.CreateDirectory(Path.Combine(root, "bin"));
+			foreach ( string file in Directory.GetFiles(Path.Combine(web, "bin")) )
+				File.Copy(file, Path.Combine(root, "bin", Path.GetFileName(file)), true);
+			string config = File.ReadAllText(Path.Combine(web, "web.config"));
+			foreach ( string key in ConfigurationManager.AppSettings )
+				config = Regex.Replace(config, "(key=\"" + Regex.Escape(key) + "\" value=\")[^\"]*", "${1}" + ConfigurationManager.AppSettings[key]);
+			File.WriteAllText(Path.Combine(root, "web.config"), config);
+			return root;
+		}
 
 		public static string Url( string path )
 		{
