@@ -77,6 +77,8 @@ namespace PortalCorredores.Tests
 		public void AMonedaFilterShowsOnlyItsRowsFromThePageOne( )
 		{
 			Submit("_EventName", "VDYNAMICFILTERSSELECTOR1.CLICK", "vDYNAMICFILTERSSELECTOR1", "MONEDAORIGEN");
+			// a typed value posts the form (no event: the refresh) when the field is left
+			Assert.Matches("<input [^>]*id=\"vMONEDAORIGEN1\"[^>]* onchange=\"this.form.submit\\(\\)\"", browser.Body);
 			Page("Next");
 			Submit("vMONEDAORIGEN1", "US");
 			Assert.Equal(Usd, Folios());

@@ -126,10 +126,10 @@ namespace GeneXus.Programs
 			context.WriteHtmlText("<label for=\"" + Enc(forId) + "\">" + Enc(caption) + "</label>");
 		}
 
-		/// <summary>A text input; a disabled one is read-only, so it is still posted.</summary>
+		/// <summary>A text input that posts the form when its value changes (the page's refresh); a disabled one is read-only, so it is still posted.</summary>
 		public static void gx_single_line_edit( IGxContext context, string id, string value, int enabled, int visible, int size, string cls )
 		{
-			context.WriteHtmlText("<input type=\"text\" id=\"" + Enc(id) + "\" name=\"" + Enc(id) + "\" value=\"" + Enc(value) + "\" size=\"" + size + "\" class=\"" + Enc(cls) + "\"" + (enabled == 0 ? " readonly" : "") + Hidden(visible) + ">");
+			context.WriteHtmlText("<input type=\"text\" id=\"" + Enc(id) + "\" name=\"" + Enc(id) + "\" value=\"" + Enc(value) + "\" size=\"" + size + "\" class=\"" + Enc(cls) + "\"" + (enabled == 0 ? " readonly" : " onchange=\"this.form.submit()\"") + Hidden(visible) + ">");
 		}
 
 		public static void gx_combobox_ctrl1( IGxContext context, GXCombobox combo, string id, string value, string evt, string cls )
