@@ -204,6 +204,8 @@ namespace GeneXus.Programs {
          /* Execute user subroutine: 'SAVEGRIDSTATE' */
          S222 ();
          if (returnInSub) return;
+         AV29DynamicFiltersIgnoreFirst = false;
+         AssignAttri("", false, "AV29DynamicFiltersIgnoreFirst", AV29DynamicFiltersIgnoreFirst);
          /* Execute user subroutine: 'LOADDYNFILTERSSTATE' */
          S272 ();
          if (returnInSub) return;
@@ -1183,11 +1185,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "AV15OrderedDsc", AV15OrderedDsc);
          S172( ) ;
          if (returnInSub) return;
-         // After the filters are read back from the state, the state is saved again so session and
-         // screen agree.
          S272( ) ;
-         if (returnInSub) return;
-         S222( ) ;
          if (returnInSub) return;
          // The page size is applied only when the state holds a non-blank value; otherwise the
          // grid keeps its current row count. The text is parsed with "." as decimal separator, and
@@ -1199,8 +1197,11 @@ namespace GeneXus.Programs {
             GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
          }
          // Going to the saved page comes last, after page size and filters are set, so the page
-         // number is taken against the restored row count.
+         // number is taken against the restored row count. Then the state is saved again so session
+         // and screen agree.
          subgrid_gotopage( AV11GridState.gxTpr_Currentpage);
+         S222( ) ;
+         if (returnInSub) return;
       }
 
    }

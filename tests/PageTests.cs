@@ -112,6 +112,9 @@ namespace PortalCorredores.Tests
 			Submit("_EventName", "'REMOVEDYNAMICFILTERS1'");
 			Assert.Equal(Usd, Folios());
 			Assert.Contains("<option value=\"MONEDAORIGEN\" selected>", Regex.Match(browser.Body, "<select id=\"vDYNAMICFILTERSSELECTOR1\".*?</select>").Value);
+			// the filter left is the one kept for the session
+			browser.Get("comisiones.aspx");
+			Assert.Equal(Usd, Folios());
 		}
 
 		[Fact]
@@ -126,6 +129,10 @@ namespace PortalCorredores.Tests
 			Assert.Equal("Página 1 de 3", Caption());
 			Page("3");
 			Assert.Equal(Range(11, 12), Folios());
+			// coming back to the page in the session brings back its rows per page and page
+			browser.Get("comisiones.aspx");
+			Assert.Equal(Range(11, 12), Folios());
+			Assert.Equal("Página 3 de 3", Caption());
 		}
 	}
 }
