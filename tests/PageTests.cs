@@ -95,6 +95,8 @@ namespace PortalCorredores.Tests
 			Submit("_EventName", "VDYNAMICFILTERSSELECTOR1.CLICK", "vDYNAMICFILTERSSELECTOR1", "CUENTACORRIENTEFECHA");
 			Submit("vCUENTACORRIENTEFECHA1", "31/02/24");
 			Assert.Contains("El valor de Cuenta Corriente Fecha1 no es una fecha válida", WebUtility.HtmlDecode(browser.Body));
+			Submit("vCUENTACORRIENTEFECHA1", "01/01/0000");
+			Assert.Contains("El valor de Cuenta Corriente Fecha1 no es una fecha válida", WebUtility.HtmlDecode(browser.Body));
 			Submit("vCUENTACORRIENTEFECHA1", "05/01/24", "vCUENTACORRIENTEFECHA_TO1", "07/01/24");
 			Assert.Equal(Range(5, 7), Folios());
 			Assert.DoesNotContain("no es una fecha", WebUtility.HtmlDecode(browser.Body));

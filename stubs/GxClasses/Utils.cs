@@ -145,7 +145,7 @@ namespace GeneXus.Utils
 			if ( m.Groups[3].Value.Length == 2 )
 				year += year < 50 ? 2000 : 1900;
 			int month = int.Parse(m.Groups[2].Value), day = int.Parse(m.Groups[1].Value);
-			if ( month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month) )
+			if ( year < 1 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month) )
 				return false;
 			d = new DateTime(year, month, day);
 			return true;
