@@ -228,10 +228,17 @@ namespace GeneXus.Utils
 			return element;
 		}
 
+		/// <summary>A text that is not JSON, such as an error page, leaves the SDT as it was.</summary>
 		public void FromJSonString( string json, object messages )
 		{
-			if ( ! string.IsNullOrWhiteSpace(json) )
-				FromJsonObject(new JavaScriptSerializer().DeserializeObject(json));
+			try
+			{
+				if ( ! string.IsNullOrWhiteSpace(json) )
+					FromJsonObject(new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.DeserializeObject(json));
+			}
+			catch ( ArgumentException )
+			{
+			}
 		}
 
 		public string ToJSonString( )
