@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Xunit;
 
@@ -20,6 +21,15 @@ namespace PortalCorredores.Tests
 			Assert.Equal(200, s.Status);
 			Assert.StartsWith(before, Log());
 			Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\tp1\thola\r?\n$", Log().Substring(before.Length));
+		}
+
+		[Fact]
+		public void AChunkedPostAppendsTheLine( )
+		{
+			string before = Log();
+			WebClientSession s = new WebClientSession { Chunked = true }.Post("logtxt_services.svc/", "application/json", "{\"Programname\":\"p2\",\"Input\":\"en partes\"}");
+			Assert.Equal(200, s.Status);
+			Assert.EndsWith("\tp2\ten partes" + Environment.NewLine, Log().Substring(before.Length));
 		}
 
 		[Fact]

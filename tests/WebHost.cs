@@ -65,6 +65,8 @@ namespace PortalCorredores.Tests
 		public byte[] Data;
 		public Uri Address;
 		public WebHeaderCollection Headers;
+		/// <summary>The body goes in chunks, with no Content-Length.</summary>
+		public bool Chunked;
 
 		public WebClientSession Get( string path )
 		{
@@ -82,6 +84,7 @@ namespace PortalCorredores.Tests
 			r.Method = method;
 			r.CookieContainer = cookies;
 			r.AllowAutoRedirect = true;
+			r.SendChunked = Chunked;
 			if ( body != null )
 			{
 				r.ContentType = contentType;

@@ -37,6 +37,7 @@ namespace Host
                 if (ctx.Request.HasEntityBody) ctx.Request.InputStream.CopyTo(ms);
                 body = ms.ToArray();
             }
+            if (body.Length > 0) known[HeaderContentLength] = body.Length.ToString();
         }
 
         // "/dir/svc.asmx/Method?q=1" -> { "/dir/svc.asmx", "/Method", "q=1" }: path info starts after
