@@ -430,27 +430,27 @@ namespace GeneXus.Programs {
             S182 ();
             if (returnInSub) return;
          }
-         edtcPlanPagoDocumentadoFolio_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(1)).gxTpr_Isvisible ? 1 : 0);
+         edtcPlanPagoDocumentadoFolio_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(1).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtcPlanPagoDocumentadoFolio_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtcPlanPagoDocumentadoFolio_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtCuentaCorrienteGlosa_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(2)).gxTpr_Isvisible ? 1 : 0);
+         edtCuentaCorrienteGlosa_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(2).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtCuentaCorrienteGlosa_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteGlosa_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtCuentaCorrienteFecha_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(3)).gxTpr_Isvisible ? 1 : 0);
+         edtCuentaCorrienteFecha_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(3).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtCuentaCorrienteFecha_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteFecha_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtMonedaOrigen_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(4)).gxTpr_Isvisible ? 1 : 0);
+         edtMonedaOrigen_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(4).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtMonedaOrigen_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtMonedaOrigen_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtCuentaCorrienteMonto_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(5)).gxTpr_Isvisible ? 1 : 0);
+         edtCuentaCorrienteMonto_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(5).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtCuentaCorrienteMonto_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteMonto_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtCuentaCorrienteTipoCambio_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(6)).gxTpr_Isvisible ? 1 : 0);
+         edtCuentaCorrienteTipoCambio_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(6).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtCuentaCorrienteTipoCambio_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteTipoCambio_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         cmbCuentaCorrienteDebeHaber.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(7)).gxTpr_Isvisible ? 1 : 0);
+         cmbCuentaCorrienteDebeHaber.Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(7).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, cmbCuentaCorrienteDebeHaber_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbCuentaCorrienteDebeHaber.Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtCuentaCorrienteDebe_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(8)).gxTpr_Isvisible ? 1 : 0);
+         edtCuentaCorrienteDebe_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(8).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtCuentaCorrienteDebe_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteDebe_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtCuentaCorrienteHaber_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(9)).gxTpr_Isvisible ? 1 : 0);
+         edtCuentaCorrienteHaber_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(9).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtCuentaCorrienteHaber_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteHaber_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtCuentaCorrienteSaldo_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(10)).gxTpr_Isvisible ? 1 : 0);
+         edtCuentaCorrienteSaldo_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(10).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtCuentaCorrienteSaldo_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteSaldo_Visible), 5, 0), !bGXsfl_213_Refreshing);
-         edtCuentaCorrienteComprobantePago_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV44ColumnsSelector.gxTpr_Columns.Item(11)).gxTpr_Isvisible ? 1 : 0);
+         edtCuentaCorrienteComprobantePago_Visible = (AV44ColumnsSelector.gxTpr_Columns.Item(11).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtCuentaCorrienteComprobantePago_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtCuentaCorrienteComprobantePago_Visible), 5, 0), !bGXsfl_213_Refreshing);
       }
 
@@ -598,7 +598,7 @@ namespace GeneXus.Programs {
          AV258GXV8 = 1;
          while ( AV258GXV8 <= AV11GridState.gxTpr_Filtervalues.Count )
          {
-            AV12GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV11GridState.gxTpr_Filtervalues.Item(AV258GXV8));
+            AV12GridStateFilterValue = AV11GridState.gxTpr_Filtervalues.Item(AV258GXV8);
             if ( StringUtil.StrCmp(AV12GridStateFilterValue.gxTpr_Name, "TFCPLANPAGODOCUMENTADOFOLIO") == 0 )
             {
                AV133TFcPlanPagoDocumentadoFolio = AV12GridStateFilterValue.gxTpr_Value;
@@ -666,7 +666,7 @@ namespace GeneXus.Programs {
             {
                AV127TFCuentaCorrienteComprobantePago_Sel = AV12GridStateFilterValue.gxTpr_Value;
             }
-            AV258GXV8 = (int)(AV258GXV8+1);
+            AV258GXV8 = AV258GXV8+1;
          }
       }
 
@@ -852,7 +852,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV11GridState.gxTpr_Dynamicfilters.Count >= 1 )
          {
-            AV13GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV11GridState.gxTpr_Dynamicfilters.Item(1));
+            AV13GridStateDynamicFilter = AV11GridState.gxTpr_Dynamicfilters.Item(1);
             AV17DynamicFiltersSelector1 = AV13GridStateDynamicFilter.gxTpr_Selected;
             AssignAttri("", false, "AV17DynamicFiltersSelector1", AV17DynamicFiltersSelector1);
             AV18DynamicFiltersOperator1 = AV13GridStateDynamicFilter.gxTpr_Operator;
@@ -882,7 +882,7 @@ namespace GeneXus.Programs {
                AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters1_Visible), 5, 0), true);
                imgRemovedynamicfilters1_Visible = 1;
                AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters1_Visible), 5, 0), true);
-               AV13GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV11GridState.gxTpr_Dynamicfilters.Item(2));
+               AV13GridStateDynamicFilter = AV11GridState.gxTpr_Dynamicfilters.Item(2);
                AV21DynamicFiltersSelector2 = AV13GridStateDynamicFilter.gxTpr_Selected;
                AssignAttri("", false, "AV21DynamicFiltersSelector2", AV21DynamicFiltersSelector2);
                AV22DynamicFiltersOperator2 = AV13GridStateDynamicFilter.gxTpr_Operator;
@@ -910,7 +910,7 @@ namespace GeneXus.Programs {
                   AssignAttri("", false, "AV24DynamicFiltersEnabled3", AV24DynamicFiltersEnabled3);
                   imgAdddynamicfilters2_Visible = 0;
                   AssignProp("", false, imgAdddynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters2_Visible), 5, 0), true);
-                  AV13GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV11GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV13GridStateDynamicFilter = AV11GridState.gxTpr_Dynamicfilters.Item(3);
                   AV25DynamicFiltersSelector3 = AV13GridStateDynamicFilter.gxTpr_Selected;
                   AssignAttri("", false, "AV25DynamicFiltersSelector3", AV25DynamicFiltersSelector3);
                   AV26DynamicFiltersOperator3 = AV13GridStateDynamicFilter.gxTpr_Operator;

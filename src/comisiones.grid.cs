@@ -443,7 +443,7 @@ namespace GeneXus.Programs {
          if ( wbEnd == 213 )
          {
             wbEnd = 0;
-            nRC_GXsfl_213 = (int)(nGXsfl_213_idx-1);
+            nRC_GXsfl_213 = nGXsfl_213_idx-1;
             /*  Grid Control  */
             StartGridControl213( ) ;
             context.WriteHtmlText( "<div id=\"GridContainerDiv\">"+GridContainer.ToHtml( )+"</div>") ;
@@ -660,7 +660,7 @@ namespace GeneXus.Programs {
       {
          /* Grid_Load Routine */
          sendrow_2132( ) ;
-         GRID_nCurrentRecord = (long)(GRID_nCurrentRecord+1);
+         GRID_nCurrentRecord = GRID_nCurrentRecord+1;
       }
 
       protected void sendrow_2132( )
@@ -694,7 +694,7 @@ namespace GeneXus.Programs {
          GridRow.AddColumnProperties(edtCuentaCorrienteEntidadPMes_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A56CuentaCorrienteEntidadPMes), 4, 0, ".", "")));
          GridRow.AddColumnProperties(edtPCConsultaContratanteFechaHora_Internalname, context.localUtil.DToC( A58PCConsultaContratanteFechaHora, 2, "/"));
          GridContainer.AddRow(GridRow);
-         nGXsfl_213_idx = (int)(nGXsfl_213_idx+1);
+         nGXsfl_213_idx = nGXsfl_213_idx+1;
          sGXsfl_213_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_213_idx), 4, 0), 4, "0");
          SubsflControlProps_2132( ) ;
       }

@@ -183,7 +183,7 @@ namespace GeneXus.Programs
 			/* 'WRITEFILTERS' Routine */
 			if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 1 )
 			{
-				AV30GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(1));
+				AV30GridStateDynamicFilter = AV33GridState.gxTpr_Dynamicfilters.Item(1);
 				AV19DynamicFiltersSelector1 = AV30GridStateDynamicFilter.gxTpr_Selected;
 				if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
 				{
@@ -192,7 +192,7 @@ namespace GeneXus.Programs
 					// A blank value prints nothing, even if a selector is chosen.
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV114cPlanPagoDocumentadoFolio1)) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						// Operators other than 0 and 1 leave the label cell empty, but the value
@@ -221,7 +221,7 @@ namespace GeneXus.Programs
 					// relative periods that carry no dates.
 					if ( ! (DateTime.MinValue==AV57CuentaCorrienteFecha1) || ! (DateTime.MinValue==AV58CuentaCorrienteFecha_To1) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						// Only operator 0 (a period) prints dates: the start at +1, "hasta" at +2
@@ -277,7 +277,7 @@ namespace GeneXus.Programs
 					AV55MonedaOrigen1 = AV30GridStateDynamicFilter.gxTpr_Value;
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV55MonedaOrigen1)) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						if ( AV20DynamicFiltersOperator1 == 0 )
@@ -300,7 +300,7 @@ namespace GeneXus.Programs
 				// The flag is raised only when a second dynamic filter exists. The cursor receives
 				// it to decide whether the second set of conditions applies.
 				AV22DynamicFiltersEnabled2 = true;
-				AV30GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(2));
+				AV30GridStateDynamicFilter = AV33GridState.gxTpr_Dynamicfilters.Item(2);
 				AV23DynamicFiltersSelector2 = AV30GridStateDynamicFilter.gxTpr_Selected;
 				if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
 				{
@@ -308,7 +308,7 @@ namespace GeneXus.Programs
 					AV115cPlanPagoDocumentadoFolio2 = AV30GridStateDynamicFilter.gxTpr_Value;
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV115cPlanPagoDocumentadoFolio2)) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						if ( AV24DynamicFiltersOperator2 == 0 )
@@ -333,7 +333,7 @@ namespace GeneXus.Programs
 					AV56PrintFilterValue = false;
 					if ( ! (DateTime.MinValue==AV61CuentaCorrienteFecha2) || ! (DateTime.MinValue==AV62CuentaCorrienteFecha_To2) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						if ( AV24DynamicFiltersOperator2 == 0 )
@@ -384,7 +384,7 @@ namespace GeneXus.Programs
 					AV60MonedaOrigen2 = AV30GridStateDynamicFilter.gxTpr_Value;
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV60MonedaOrigen2)) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						if ( AV24DynamicFiltersOperator2 == 0 )
@@ -406,7 +406,7 @@ namespace GeneXus.Programs
 			{
 				// Same as above, for the third dynamic filter.
 				AV26DynamicFiltersEnabled3 = true;
-				AV30GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(3));
+				AV30GridStateDynamicFilter = AV33GridState.gxTpr_Dynamicfilters.Item(3);
 				AV27DynamicFiltersSelector3 = AV30GridStateDynamicFilter.gxTpr_Selected;
 				if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "CPLANPAGODOCUMENTADOFOLIO") == 0 )
 				{
@@ -414,7 +414,7 @@ namespace GeneXus.Programs
 					AV116cPlanPagoDocumentadoFolio3 = AV30GridStateDynamicFilter.gxTpr_Value;
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV116cPlanPagoDocumentadoFolio3)) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						if ( AV28DynamicFiltersOperator3 == 0 )
@@ -439,7 +439,7 @@ namespace GeneXus.Programs
 					AV56PrintFilterValue = false;
 					if ( ! (DateTime.MinValue==AV65CuentaCorrienteFecha3) || ! (DateTime.MinValue==AV66CuentaCorrienteFecha_To3) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						if ( AV28DynamicFiltersOperator3 == 0 )
@@ -490,7 +490,7 @@ namespace GeneXus.Programs
 					AV64MonedaOrigen3 = AV30GridStateDynamicFilter.gxTpr_Value;
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV64MonedaOrigen3)) )
 					{
-						AV14CellRow = (int)(AV14CellRow+1);
+						AV14CellRow = AV14CellRow+1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Color = 3;
 						if ( AV28DynamicFiltersOperator3 == 0 )
@@ -631,8 +631,8 @@ namespace GeneXus.Programs
 						AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn+1, 1, 1).Text = AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn+1, 1, 1).Text + ", ";
 					}
 					AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn+1, 1, 1).Text = AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn+1, 1, 1).Text + gxdomaindebehaber.getDescription(context,AV73TFCuentaCorrienteDebeHaber_Sel);
-					AV53i = (long)(AV53i+1);
-					AV120GXV1 = (int)(AV120GXV1+1);
+					AV53i = AV53i+1;
+					AV120GXV1 = AV120GXV1+1;
 				}
 			}
 			if ( ! (Convert.ToDecimal(0)==AV74TFCuentaCorrienteDebe) || ! (Convert.ToDecimal(0)==AV75TFCuentaCorrienteDebe_To) )
@@ -688,7 +688,7 @@ namespace GeneXus.Programs
 			}
 			// Advancing by two leaves one blank row between the filter block and the column titles
 			// that S141 writes on the next row.
-			AV14CellRow = (int)(AV14CellRow+2);
+			AV14CellRow = AV14CellRow+2;
 		}
 
 		protected void S141( )
@@ -710,7 +710,7 @@ namespace GeneXus.Programs
 			AV121GXV2 = 1;
 			while ( AV121GXV2 <= AV35ColumnsSelector.gxTpr_Columns.Count )
 			{
-				AV117ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(AV121GXV2));
+				AV117ColumnsSelector_Column = AV35ColumnsSelector.gxTpr_Columns.Item(AV121GXV2);
 				// Only visible columns get a title, and the offset grows by one for each of them.
 				// With columns 1, 3 and 4 visible, titles go to FirstColumn+0, +1 and +2.
 				if ( AV117ColumnsSelector_Column.gxTpr_Isvisible )
@@ -720,9 +720,9 @@ namespace GeneXus.Programs
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Text = context.GetMessage( (String.IsNullOrEmpty(StringUtil.RTrim( AV117ColumnsSelector_Column.gxTpr_Displayname)) ? AV117ColumnsSelector_Column.gxTpr_Columnname : AV117ColumnsSelector_Column.gxTpr_Displayname), "");
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Bold = 1;
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Color = 11;
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				AV121GXV2 = (int)(AV121GXV2+1);
+				AV121GXV2 = AV121GXV2+1;
 			}
 		}
 
@@ -836,7 +836,7 @@ namespace GeneXus.Programs
 				A36CuentaCorrienteId = P001Q2_A36CuentaCorrienteId[0];
 				// Each data row increments the row before writing, so the first record goes
 				// directly below the titles.
-				AV14CellRow = (int)(AV14CellRow+1);
+				AV14CellRow = AV14CellRow+1;
 				/* Execute user subroutine: S172 */
 				S172 ();
 				// The cursor is closed before leaving early, so no reader stays open after an
@@ -854,70 +854,70 @@ namespace GeneXus.Programs
 				// (folio, glosa, fecha, moneda, monto, tipo cambio, debe/haber, debe, haber,
 				// saldo, comprobante). The selector must keep that order and hold at least eleven
 				// entries.
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(1)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(1).gxTpr_Isvisible )
 				{
 					GXt_char1 = "";
 					new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  A60cPlanPagoDocumentadoFolio, out  GXt_char1) ;
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Text = GXt_char1;
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(2)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(2).gxTpr_Isvisible )
 				{
 					GXt_char1 = "";
 					new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  A46CuentaCorrienteGlosa, out  GXt_char1) ;
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Text = GXt_char1;
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(3)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(3).gxTpr_Isvisible )
 				{
 					GXt_dtime2 = DateTimeUtil.ResetTime( A40CuentaCorrienteFecha ) ;
 					AV11ExcelDocument.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Date = GXt_dtime2;
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(4)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(4).gxTpr_Isvisible )
 				{
 					GXt_char1 = "";
 					new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  A53MonedaOrigen, out  GXt_char1) ;
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Text = GXt_char1;
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(5)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(5).gxTpr_Isvisible )
 				{
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Number = (double)(A51CuentaCorrienteMonto);
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(6)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(6).gxTpr_Isvisible )
 				{
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Number = (double)(A54CuentaCorrienteTipoCambio);
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(7)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(7).gxTpr_Isvisible )
 				{
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Text = gxdomaindebehaber.getDescription(context,A47CuentaCorrienteDebeHaber);
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(8)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(8).gxTpr_Isvisible )
 				{
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Number = (double)(A48CuentaCorrienteDebe);
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(9)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(9).gxTpr_Isvisible )
 				{
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Number = (double)(A49CuentaCorrienteHaber);
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(10)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(10).gxTpr_Isvisible )
 				{
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Number = (double)(A50CuentaCorrienteSaldo);
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
-				if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(11)).gxTpr_Isvisible )
+				if ( AV35ColumnsSelector.gxTpr_Columns.Item(11).gxTpr_Isvisible )
 				{
 					GXt_char1 = "";
 					new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  A52CuentaCorrienteComprobantePago, out  GXt_char1) ;
 					AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV42VisibleColumnCount), 1, 1).Text = GXt_char1;
-					AV42VisibleColumnCount = (long)(AV42VisibleColumnCount+1);
+					AV42VisibleColumnCount = AV42VisibleColumnCount+1;
 				}
 				/* Execute user subroutine: S182 */
 				S182 ();
@@ -1013,7 +1013,7 @@ namespace GeneXus.Programs
 			AV164GXV3 = 1;
 			while ( AV164GXV3 <= AV33GridState.gxTpr_Filtervalues.Count )
 			{
-				AV34GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV33GridState.gxTpr_Filtervalues.Item(AV164GXV3));
+				AV34GridStateFilterValue = AV33GridState.gxTpr_Filtervalues.Item(AV164GXV3);
 				if ( StringUtil.StrCmp(AV34GridStateFilterValue.gxTpr_Name, "TFCPLANPAGODOCUMENTADOFOLIO") == 0 )
 				{
 					AV82TFcPlanPagoDocumentadoFolio = AV34GridStateFilterValue.gxTpr_Value;
@@ -1085,7 +1085,7 @@ namespace GeneXus.Programs
 				{
 					AV81TFCuentaCorrienteComprobantePago_Sel = AV34GridStateFilterValue.gxTpr_Value;
 				}
-				AV164GXV3 = (int)(AV164GXV3+1);
+				AV164GXV3 = AV164GXV3+1;
 			}
 		}
 
@@ -1218,7 +1218,7 @@ namespace GeneXus.Programs
 			P001Q2_A60cPlanPagoDocumentadoFolio = new string[] {""} ;
 			P001Q2_n60cPlanPagoDocumentadoFolio = new bool[] {false} ;
 			P001Q2_A36CuentaCorrienteId = new long[1] ;
-			GXt_dtime2 = (DateTime)(DateTime.MinValue);
+			GXt_dtime2 = DateTime.MinValue;
 			AV38UserCustomValue = "";
 			GXt_char1 = "";
 			AV36ColumnsSelectorAux = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector(context);

@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
 			new prcobtenerinfows(context ).execute(  "ws_rpt_comisiones", out  GXt_SdtSDTInfoWS1) ;
 			AV15SDTInfoWS = GXt_SdtSDTInfoWS1;
 			AV8httpclient.Host = AV15SDTInfoWS.gxTpr_Host;
-			AV8httpclient.Port = (int)(AV15SDTInfoWS.gxTpr_Port);
+			AV8httpclient.Port = AV15SDTInfoWS.gxTpr_Port;
 			AV8httpclient.BaseURL = AV15SDTInfoWS.gxTpr_Baseurl;
 			AV8httpclient.Secure = (int)(AV15SDTInfoWS.gxTpr_Secure);
 			GXt_SdtAccessTokenSDT2 = AV9AccessTokenSDT;
@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
 			AV8httpclient.AddHeader("Content-Type", "application/json");
 			AV8httpclient.AddString(AV12body);
 			AV8httpclient.Execute("POST",AV15SDTInfoWS.gxTpr_Ws);
-			((SdtSDTRptComisiones)AV19SDTRptComisiones).FromJSonString(AV8httpclient.ToString(), null);
+			AV19SDTRptComisiones.FromJSonString(AV8httpclient.ToString(), null);
 			// The result is whatever Informebase64 holds after the response is parsed into the
 			// SDT.
 			AV18rptbase64 = AV19SDTRptComisiones.gxTpr_Informebase64;

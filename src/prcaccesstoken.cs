@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 			new prcobtenerinfows(context ).execute(  "ws_access_token", out  GXt_SdtSDTInfoWS1) ;
 			AV11SDTInfoWS = GXt_SdtSDTInfoWS1;
 			AV12httpclient.Host = AV11SDTInfoWS.gxTpr_Host;
-			AV12httpclient.Port = (int)(AV11SDTInfoWS.gxTpr_Port);
+			AV12httpclient.Port = AV11SDTInfoWS.gxTpr_Port;
 			AV12httpclient.BaseURL = AV11SDTInfoWS.gxTpr_Baseurl;
 			AV12httpclient.Secure = (int)(AV11SDTInfoWS.gxTpr_Secure);
 			AV12httpclient.AddHeader("Content-Type", "application/x-www-form-urlencoded");
