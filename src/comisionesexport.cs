@@ -164,7 +164,7 @@ namespace GeneXus.Programs
 
 		protected void S111( )
 		{
-			/* 'BEFORECOMPLETE' Routine */
+			/* 'OPENDOCUMENT' Routine */
 			AV16Random = (int)(NumberUtil.Random( )*10000);
 			// A random number from 0 to 9999 keeps the file name apart from other exports. For
 			// example, 0.1234 gives 1234, and the file is "comisionesExport-1234.xlsx".
@@ -938,7 +938,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S191( )
 		{
-			/* 'AFTERCOMPLETE' Routine */
+			/* 'CLOSEDOCUMENT' Routine */
 			AV11ExcelDocument.Save();
 			S121 ();
 			if (returnInSub) return;
@@ -968,7 +968,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S151( )
 		{
-			/* 'DEFINECOLUMNSELECTOR' Routine */
+			/* 'INITIALIZECOLUMNSSELECTOR' Routine */
 			AV35ColumnsSelector = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector(context);
 			// The order of these additions fixes the positions S161 reads (Item(1) to Item(11)).
 			// Inserting or moving a column here shifts every index there.
@@ -1091,12 +1091,12 @@ namespace GeneXus.Programs
 
 		protected void S172( )
 		{
-			/* 'LOAD' Routine */
+			/* 'BEFOREWRITELINE' Routine */
 		}
 
 		protected void S182( )
 		{
-			/* 'LOADCOMMANDS' Routine */
+			/* 'AFTERWRITELINE' Routine */
 		}
 
 		/// <summary>
