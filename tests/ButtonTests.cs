@@ -10,7 +10,7 @@ using Xunit;
 
 namespace PortalCorredores.Tests
 {
-	/// <summary>The page's Export (J6) and Print (J7) buttons, on the page as PageTests sets it up.</summary>
+	/// <summary>The page's Export and Print buttons, on the page as PageTests sets it up.</summary>
 	public partial class PageTests
 	{
 		static string WebSetting( string key )

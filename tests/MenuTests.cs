@@ -10,7 +10,7 @@ using Xunit;
 
 namespace PortalCorredores.Tests
 {
-	/// <summary>The page's column-title menu (J3), columns selector (J4) and manage-filters menu (J5), on the movements PageTests signs in to.</summary>
+	/// <summary>The page's column-title menu, columns selector and manage-filters menu, on the movements PageTests signs in to.</summary>
 	public partial class PageTests
 	{
 		/// <summary>A column-title menu's choice, as its button posts it.</summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PortalCorredores.Tests
 {
-	/// <summary>J7, procedure part: prcrptcomisiones against the report stand-in on the port tests/App.config names.</summary>
+	/// <summary>The commissions report procedure: prcrptcomisiones against the report stand-in on the port tests/App.config names.</summary>
 	public class ReportTests
 	{
 		static string Setting( string name )
