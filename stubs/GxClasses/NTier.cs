@@ -103,7 +103,7 @@ namespace GeneXus.Data.NTier
 				if ( flags == null || flags[i] == 0 )
 				{
 					object[] p = (object[])c.def.Parms[i];
-					cmd.Parameters.Add(new NpgsqlParameter(((string)p[0]).TrimStart('@'), DbType((SqlDbType)p[1])));
+					cmd.Parameters.Add(new NpgsqlParameter(((string)p[0]).TrimStart('@'), NpgsqlType((SqlDbType)p[1])));
 				}
 			}
 			if ( flags != null )
@@ -144,7 +144,7 @@ namespace GeneXus.Data.NTier
 			return sql.Replace("'%' + @", "'%' || @");
 		}
 
-		static NpgsqlDbType DbType( SqlDbType type )
+		static NpgsqlDbType NpgsqlType( SqlDbType type )
 		{
 			switch ( type )
 			{
@@ -202,13 +202,11 @@ namespace GeneXus.Data.NTier.ADO
 {
 	public class CursorDef
 	{
-		public string Name;
 		public string Stmt;
 		public object[] Parms;
 
 		public CursorDef( string name, string stmt, GxErrorMask mask, object[] parms )
 		{
-			Name = name;
 			Stmt = stmt;
 			Parms = parms;
 		}

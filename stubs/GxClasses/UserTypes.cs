@@ -26,8 +26,6 @@ namespace GeneXus.Utils
 		List<T> items = new List<T>();
 
 		public int Count { get { return items.Count; } }
-		public void Add( T item ) { items.Add(item); }
-		public void Clear( ) { items.Clear(); }
 		public T GetNumeric( int index ) { return items[index-1]; }
 		public IEnumerator<T> GetEnumerator( ) { return items.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator( ) { return items.GetEnumerator(); }
@@ -74,11 +72,6 @@ namespace GeneXus.Utils
 		List<T> items = new List<T>();
 		IGxContext context;
 		string itemName;
-
-		public GXBaseCollection( )
-		{
-			itemName = typeof(T).Name;
-		}
 
 		public GXBaseCollection( IGxContext context, string itemName, string nameSpace )
 		{
@@ -149,15 +142,6 @@ namespace GeneXus.Utils
 	{
 		static CultureInfo Inv = CultureInfo.InvariantCulture;
 		protected IGxContext context;
-
-		public GxUserType( )
-		{
-		}
-
-		public GxUserType( IGxContext context )
-		{
-			this.context = context;
-		}
 
 		IEnumerable<PropertyInfo> Members( )
 		{

@@ -29,8 +29,7 @@ namespace GeneXus.Utils
 
 		public static string NToC( decimal value, int length, int dec, string decimalPoint, string thousandSep )
 		{
-			string s = LTrimStr(value, length, dec).Replace(".", decimalPoint);
-			return s.PadLeft(length);
+			return LTrimStr(value, length, dec).Replace(".", decimalPoint).PadLeft(length);
 		}
 
 		public static string PadL( string s, int length, string fill )

@@ -180,11 +180,8 @@ namespace GeneXus.Http.Server
 
 	public class GxHttpRequest
 	{
-		IGxContext context;
-
 		public GxHttpRequest( IGxContext context )
 		{
-			this.context = context;
 		}
 	}
 }
