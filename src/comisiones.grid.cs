@@ -60,8 +60,8 @@ namespace GeneXus.Programs {
             // page gives GXPagingTo2 = 11.
             GXPagingTo2 = subGrid_Rows==0 ? 10000 : subGrid_fnc_Recordsperpage( )+1;
             // Tells the data layer which filter conditions are active, so the SQL for cursor 0 is
-            // built before execution; the int array gives one type code per value, in the same
-            // order, and must stay aligned with the object list if values are added or moved.
+            // built before execution; comisiones__default.getDynamicStatement reads the values by
+            // position, so their order must stay aligned with it if values are added or moved.
             pr_default.dynParam(0, new Object[]{ new Object[]{
                                                  A47CuentaCorrienteDebeHaber ,
                                                  AV247Comisionesds_33_tfcuentacorrientedebehaber_sels ,

@@ -21,8 +21,9 @@ namespace GeneXus.Programs {
       protected short subgrid_nextpage( )
       {
          // Brings the Comisionesds_* copies up to date with the current filter values before
-         // anything counts or reloads rows. The same 41 assignments open all four paging handlers,
-         // so a filter that is added or renamed in one block has to be matched in the other three.
+         // anything counts or reloads rows. The same 41 assignments open subGrid_fnc_Recordcount and
+         // all five paging handlers, so a filter that is added or renamed in one block has to be
+         // matched in the other five.
          AV215Comisionesds_1_dynamicfiltersselector1 = AV17DynamicFiltersSelector1;
          AV216Comisionesds_2_dynamicfiltersoperator1 = AV18DynamicFiltersOperator1;
          AV217Comisionesds_3_cplanpagodocumentadofolio1 = AV197cPlanPagoDocumentadoFolio1;

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected int subGrid_fnc_Recordcount( )
       {
-         // This block must stay identical to the copy in subgrid_firstpage. If the two differ, the
+         // This block must stay identical to its copies in the paging handlers. If they differ, the
          // count and the page-1 reset would work from different filters and the reported totals
          // would not match the rows shown.
          AV215Comisionesds_1_dynamicfiltersselector1 = AV17DynamicFiltersSelector1 ;
@@ -59,9 +59,9 @@ namespace GeneXus.Programs {
          AV253Comisionesds_39_tfcuentacorrientesaldo_to = AV123TFCuentaCorrienteSaldo_To ;
          AV254Comisionesds_40_tfcuentacorrientecomprobantepago = AV126TFCuentaCorrienteComprobantePago ;
          AV255Comisionesds_41_tfcuentacorrientecomprobantepago_sel = AV127TFCuentaCorrienteComprobantePago_Sel ;
-         // The values handed to dynParam are positional, and the int array after them is read in
-         // step with them, one entry per value, so adding, removing or reordering a value here
-         // means changing the array in the same place. The current row fields (A47, A60, A40 and
+         // The values handed to dynParam are positional: comisiones__default.getDynamicStatement
+         // reads them by index, so adding, removing or reordering a value here means changing
+         // it in the same place. The current row fields (A47, A60, A40 and
          // the rest) and the sort settings AV14OrderedBy and AV15OrderedDsc travel with the filter
          // snapshot, so the count is built from the same inputs as the grid query.
          pr_default.dynParam(1, new Object[]{ new Object[]{

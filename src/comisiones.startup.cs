@@ -51,13 +51,13 @@ namespace GeneXus.Programs {
             nRC_GXsfl_213 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_213"), ",", "."));
             AV80GridCurrentPage = (long)(context.localUtil.CToN( cgiGet( "vGRIDCURRENTPAGE"), ",", "."));
             AV81GridPageCount = (long)(context.localUtil.CToN( cgiGet( "vGRIDPAGECOUNT"), ",", "."));
-            // The first record index, the EOF flag and the row count come back from the client.
+            // The first record index, the EOF flag and the rows per page come back from the client.
             // They drive which slice of the grid is shown unless a filter change below resets the
             // index.
             GRID_nFirstRecordOnPage = (long)(context.localUtil.CToN( cgiGet( "GRID_nFirstRecordOnPage"), ",", "."));
             GRID_nEOF = (short)(context.localUtil.CToN( cgiGet( "GRID_nEOF"), ",", "."));
             subGrid_Rows = (int)(context.localUtil.CToN( cgiGet( "GRID_Rows"), ",", "."));
-            // The row count is written back as a hidden field, with up to 6 digits and no
+            // The rows per page are written back as a hidden field, with up to 6 digits and no
             // decimals. The next round trip then posts the same value again.
             GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
             /* Read variables values. */
@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
             Gridpaginationbar_Showprevious = StringUtil.StrToBool( cgiGet( "GRIDPAGINATIONBAR_Showprevious"));
             Gridpaginationbar_Shownext = StringUtil.StrToBool( cgiGet( "GRIDPAGINATIONBAR_Shownext"));
             Gridpaginationbar_Showlast = StringUtil.StrToBool( cgiGet( "GRIDPAGINATIONBAR_Showlast"));
-            // The page count shown in the pagination bar is parsed as a number. An empty or
+            // The number of page buttons the pagination bar shows is parsed as a number. An empty or
             // non-numeric value becomes whatever CToN returns for it, cast to int.
             Gridpaginationbar_Pagestoshow = (int)(context.localUtil.CToN( cgiGet( "GRIDPAGINATIONBAR_Pagestoshow"), ",", "."));
             Gridpaginationbar_Pagingbuttonsposition = cgiGet( "GRIDPAGINATIONBAR_Pagingbuttonsposition");

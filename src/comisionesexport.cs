@@ -218,7 +218,7 @@ namespace GeneXus.Programs
 					AV58CuentaCorrienteFecha_To1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
 					AV56PrintFilterValue = false;
 					// The row is printed when either date bound is set. Operators 1, 2 and 3 are
-					// relative periods that carry no dates.
+					// relative periods that carry today's date as the from date.
 					if ( ! (DateTime.MinValue==AV57CuentaCorrienteFecha1) || ! (DateTime.MinValue==AV58CuentaCorrienteFecha_To1) )
 					{
 						AV14CellRow = AV14CellRow+1;
@@ -258,7 +258,7 @@ namespace GeneXus.Programs
 							// ResetTime drops the time part, so only the day is exported.
 							GXt_dtime2 = DateTimeUtil.ResetTime( AV57CuentaCorrienteFecha1 ) ;
 							// The date format is set before every Date assignment so that the cell
-							// gets the dd/mm/yyyy-style layout these arguments configure.
+							// gets the dd/mm/yy layout these arguments configure.
 							AV11ExcelDocument.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
 							AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn+1, 1, 1).Date = GXt_dtime2;
 							if ( AV56PrintFilterValue )
@@ -770,9 +770,9 @@ namespace GeneXus.Programs
 			AV161Comisionesds_39_tfcuentacorrientesaldo_to = AV79TFCuentaCorrienteSaldo_To;
 			AV162Comisionesds_40_tfcuentacorrientecomprobantepago = AV80TFCuentaCorrienteComprobantePago;
 			AV163Comisionesds_41_tfcuentacorrientecomprobantepago_sel = AV81TFCuentaCorrienteComprobantePago_Sel;
-			// The type codes in the int array pair up by position with the objects in the first
-			// array. Adding, removing or reordering a parameter means changing both, or the built
-			// query binds values to the wrong slots.
+			// comisionesexport__default.getDynamicStatement reads the objects in the first array by
+			// position. Adding, removing or reordering a parameter means changing it there too, or
+			// the built query reads values from the wrong slots.
 			pr_default.dynParam(0, new Object[]{ new Object[]{
 				A47CuentaCorrienteDebeHaber, AV155Comisionesds_33_tfcuentacorrientedebehaber_sels, AV123Comisionesds_1_dynamicfiltersselector1, AV124Comisionesds_2_dynamicfiltersoperator1, AV125Comisionesds_3_cplanpagodocumentadofolio1, AV126Comisionesds_4_cuentacorrientefecha1, AV127Comisionesds_5_cuentacorrientefecha_to1, AV128Comisionesds_6_monedaorigen1, AV129Comisionesds_7_dynamicfiltersenabled2, AV130Comisionesds_8_dynamicfiltersselector2,
 				AV131Comisionesds_9_dynamicfiltersoperator2, AV132Comisionesds_10_cplanpagodocumentadofolio2, AV133Comisionesds_11_cuentacorrientefecha2, AV134Comisionesds_12_cuentacorrientefecha_to2, AV135Comisionesds_13_monedaorigen2, AV136Comisionesds_14_dynamicfiltersenabled3, AV137Comisionesds_15_dynamicfiltersselector3, AV138Comisionesds_16_dynamicfiltersoperator3, AV139Comisionesds_17_cplanpagodocumentadofolio3, AV140Comisionesds_18_cuentacorrientefecha3,

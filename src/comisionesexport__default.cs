@@ -119,9 +119,9 @@ namespace GeneXus.Programs {
          }
          if ( ( StringUtil.StrCmp(AV123Comisionesds_1_dynamicfiltersselector1, "CPLANPAGODOCUMENTADOFOLIO") == 0 ) && ( AV124Comisionesds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV125Comisionesds_3_cplanpagodocumentadofolio1)) ) )
          {
-            // Operator 1 puts a '%' in front of the bound value, so the value must match the end
-            // of the column. Operator 0 uses the bound value as the whole pattern. Any further
-            // wildcards are whatever the caller put into the lV-prefixed value.
+            // Operator 1 puts a '%' in front of the bound value, which already ends in '%', so the
+            // value may stand anywhere in the column. Operator 0 uses the bound value as the whole
+            // pattern, so the column must start with it.
             sWhereString = sWhereString + ((StringUtil.StrCmp("", sWhereString)==0) ? "" : " and") + " ([cPlanPagoDocumentadoFolio] like '%' + @lV125Comisionesds_3_cplanpagodocumentadofolio1)";
          }
          else
@@ -945,8 +945,8 @@ namespace GeneXus.Programs {
          if ( def == null )
          {
             // The parameter definitions follow the GXv_int46 slot order, not distinct names. Some
-            // names appear more than once, for example the folio pattern for the "like" and "ends
-            // with" forms, or the single date used by the <, = and > forms. Only one branch per
+            // names appear more than once, for example the folio pattern for the "starts with" and
+            // "contains" forms, or the single date used by the <, = and > forms. Only one branch per
             // filter can be active at a time, so at most one copy of a repeated name is ever
             // bound. The command text "scmdbuf" is only a placeholder: the real statement comes
             // from getDynamicStatement at run time.
