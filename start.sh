@@ -1,6 +1,6 @@
 #!/bin/bash
-# Starts everything the application needs on this machine: PostgreSQL, then the web application
-# (built, on the host stand-in, in the background) on 127.0.0.1, port 8080 or the first argument.
+# Starts everything the application needs on this machine: PostgreSQL, the report stand-in, then the web
+# application (built, on the host stand-in, in the background) on 127.0.0.1, port 8080 or the first argument.
 set -e
 cd "$(dirname "$0")"
 port=${1:-8080}

@@ -1,5 +1,5 @@
 #!/bin/bash
-# Builds everything and runs the tests under Mono; ends with the line "N passed, N failed".
+# Builds everything and runs the tests under Mono; ends with the line "N passed, N failed, N skipped".
 set -e
 cd "$(dirname "$0")"
 db/setup.sh
